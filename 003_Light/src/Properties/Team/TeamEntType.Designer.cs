@@ -1,0 +1,60 @@
+namespace Light.Properties.Team {
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class TeamEntType {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal TeamEntType() {
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if ((object.ReferenceEquals(resourceMan, null))) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Light.Properties.Team.TeamEntType", typeof(TeamEntType).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        internal static string TeamEntTypeCdC {
+            get {
+                return ResourceManager.GetString("TeamEntTypeCdC", resourceCulture);
+            }
+        }
+        
+        internal static string TeamEntTypeCdP {
+            get {
+                return ResourceManager.GetString("TeamEntTypeCdP", resourceCulture);
+            }
+        }
+        
+        internal static string TeamEntTypeTxC {
+            get {
+                return ResourceManager.GetString("TeamEntTypeTxC", resourceCulture);
+            }
+        }
+        
+        internal static string TeamEntTypeTxP {
+            get {
+                return ResourceManager.GetString("TeamEntTypeTxP", resourceCulture);
+            }
+        }
+    }
+}

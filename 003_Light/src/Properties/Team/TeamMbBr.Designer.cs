@@ -1,0 +1,60 @@
+namespace Light.Properties.Team
+{
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
+  [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+  internal class TeamMbBr
+  {
+    private static global::System.Resources.ResourceManager resourceMan;
+
+    private static global::System.Globalization.CultureInfo resourceCulture;
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+    internal TeamMbBr()
+    {
+    }
+
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Resources.ResourceManager ResourceManager
+    {
+      get
+      {
+        if ((object.ReferenceEquals(resourceMan, null)))
+        {
+          global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Light.Properties.Team.TeamMbBr", typeof(TeamMbBr).Assembly);
+          resourceMan = temp;
+        }
+        return resourceMan;
+      }
+    }
+
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Globalization.CultureInfo Culture
+    {
+      get
+      {
+        return resourceCulture;
+      }
+      set
+      {
+        resourceCulture = value;
+      }
+    }
+
+    internal static string TeamMbBrN
+    {
+      get
+      {
+        return ResourceManager.GetString("TeamMbBrN", resourceCulture);
+      }
+    }
+
+    internal static string TeamMbBrS
+    {
+      get
+      {
+        return ResourceManager.GetString("TeamMbBrS", resourceCulture);
+      }
+    }
+  }
+}

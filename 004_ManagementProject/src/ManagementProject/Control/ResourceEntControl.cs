@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+
+namespace ManagementProject.Control
+{
+    /// <summary>
+    /// The counter is static, so it is shared by every resource textbox in the process.
+    /// </summary>
+    class ResourceEntControl
+    {
+        // Control event for KeyPress in Textbox Resource
+        // Charachters that can be written in field Resource
+        // Keys pressed after a comma are counted to limit the length of the field
+        static int chars;
+        /// <summary>
+        /// Lets in only digits, backspace (8) and commas. Once a comma exists the field is capped
+        /// at its current length on the third key counted after the comma. For example, "12,"
+        /// followed by two keystrokes freezes at length 4.
+        /// </summary>
+        public static void ValidateResource(KeyPressEventArgs e, TextBox resourceTextBox)
+        {
+            // Check if key is number, backspace or ','  
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8 && e.KeyChar != ',')
+            { 
+                e.Handled = true;
+            }
+            else
+            {
+                bool hasComma = false;
+                // Check if ',' already has been added in string
+                string str = resourceTextBox.Text;
+                for (int index = 0; index < str.Length; index++)
+                {
+                    char currentChar = str[index];
+
+                    if (currentChar == ',')
+                    {
+                        hasComma = true;
+                        break;
+                    }
+                }
+
+                // Check if comma is not in the string
+                if (hasComma == false)
+                {
+                    // 32767 is the TextBox default MaxLength, so removing the comma restores
+                    // normal length and restarts the count.
+                    resourceTextBox.MaxLength = 32767;
+                    chars = 0;
+                }
+
+                // Count keys pressed after comma
+                if (hasComma == true)
+                    chars++;
+
+                if (chars == 3)
+                {
+                    // Backspace also increments the counter, so deleting after the comma can
+                    // trigger the cap early.
+                    resourceTextBox.MaxLength = resourceTextBox.Text.Length;
+                }
+            }
+
+        }
+
+        // Control event for Leave in Textbox Resource
+        // End string equals format '0,0.00'
+        public static void LeaveResource(TextBox resourceTextBox)
+        {
+            string str = resourceTextBox.Text;
+            if (str == "")
+                return;
+            else
+                resourceTextBox.Text = string.Format("{0:0,0.00}", Convert.ToDouble(str));
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Windows.Forms;
+
+namespace WelvaRix.Control
+{
+    class ResourceEntControl
+    {
+        /// <summary>
+        /// Counts keys accepted after a comma; shared by every text box using this class.
+        /// </summary>
+        static int var = 0;
+                
+        public ResourceEntControl(){}
+
+        /// <summary>
+        /// Allows digits, backspace (8) and commas; after three accepted keys following a comma,
+        /// MaxLength freezes the current length.
+        /// </summary>
+        public static void ValidateResource(KeyPressEventArgs e, TextBox resourceTextBox)
+        {
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != ',')
+            {
+                e.Handled = true;
+            }
+            else
+            {
+                bool charCheck = false;
+
+                foreach (char c in resourceTextBox.Text)
+                {
+                    if (c == ',')
+                    {
+                        charCheck = true;
+                        break;
+                    }
+                }
+
+                if (charCheck == false)
+                {
+                    // No comma yet, so length goes back to the TextBox maximum and the counter
+                    // restarts.
+                    resourceTextBox.MaxLength = 32767;
+                    var = 0;
+                }
+
+                if (charCheck == true)
+                {
+                    var++;
+                }
+
+                if (var == 3)
+                {
+                    resourceTextBox.MaxLength = resourceTextBox.Text.Length;
+                }
+            }
+        }
+
+        public static void LeaveResource(TextBox resourceTextBox)
+        {
+            string valor = resourceTextBox.Text;
+
+            if (valor != "")
+            {
+                // Reformats with thousands grouping and two decimals, e.g. 1234,5 becomes 1.234,50
+                // under a comma-decimal culture; non-numeric text throws FormatException.
+                resourceTextBox.Text = String.Format("{0:0,0.00}", Convert.ToDouble(valor));
+            }
+        }
+    }
+}
