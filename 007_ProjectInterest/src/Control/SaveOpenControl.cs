@@ -15,8 +15,8 @@ namespace ProjectInterest.Control
     class SaveOpenControl
     {
         /// <summary>
-        /// Returns the caller's projectDatas untouched on cancel, null when the file is not valid
-        /// XML, and the loaded data on success.
+        /// Returns the caller's projectDatas untouched on cancel or when the file is not in this
+        /// format, and the loaded data on success.
         /// </summary>
         public static IntProjDatas OpenFile(IntProjDatas projectDatas, out DialogResult result)
         {
@@ -53,9 +53,9 @@ namespace ProjectInterest.Control
                     catch (XMLFormatException xFEx)
                     {
                         MessageBox.Show(xFEx.Message);
-                        // Null with result still None signals a format error that has already been
-                        // shown to the user.
-                        return null;
+                        // The caller's data is kept, with result still None, once the format
+                        // error has been shown to the user.
+                        return projectDatas;
                     }
                 }
             }
