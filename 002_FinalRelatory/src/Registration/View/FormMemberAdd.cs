@@ -7,7 +7,7 @@ namespace Registration.View
     using System.Windows.Forms;
     using Registration.Control;
     using Registration.Model;
-    using FinalRelatory.Properties.Register;
+    using RelFinalGestao.Properties.Register;
 
     public class FormMemberAdd : Form
     {
@@ -350,7 +350,7 @@ namespace Registration.View
                     Member.Nationality = Data.MemberNationalityYes;
                 }
                 //Verifing empty ID
-                if (MTextBoxId.Text.Length < int.Parse(Data.MemberCPFLimit))
+                if (MTextBoxId.Text.Length < NumericConstants.MemberCPFLimit)
                 {
                     throw new Exception(Data.MemberIDExceptionString);
                 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Registration.Control;
 using Registration.Model;
 using System.Data.SqlClient;
-using Properties = WelvaRix.Properties;
+using Properties = RelFinalGestao.Properties;
 namespace Registration.View
 {
     public partial class FormEntityAdd : Form

@@ -6,7 +6,7 @@ namespace Registration.View
     using System.Drawing;
     using System.Windows.Forms;
     using System.Xml;
-    using Register = WelvaRix.Properties.Register;
+    using Register = RelFinalGestao.Properties.Register;
     using Registration.Control;
     using Registration.Model;
     
@@ -205,7 +205,7 @@ namespace Registration.View
         /// <param name="e">Parâmetros do evento.</param>
         private void ButtonAddEntity_Click(object sender, EventArgs e)
         {
-            EntityReg entityReg = new EntityReg();
+            EntityReg entityReg = new EntityReg("", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
             FormEntityAdd modifyEntityRegistration = new FormEntityAdd(entityReg, false, DataTableEntities);
             modifyEntityRegistration.ShowDialog();
             // Cancel discards the new entity without touching the table. Any result other than OK

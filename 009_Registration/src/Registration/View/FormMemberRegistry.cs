@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml.Serialization;
 using System.Xml;
-using WelvaRix.Properties.Register;
+using RelFinalGestao.Properties.Register;
 
 namespace Registration.View
 {
