@@ -235,7 +235,7 @@ namespace ProrrogaPeD.View
         public SaveForm(List<DuracaoProjeto> pDuracaoProjetoList, string  CodEmpresa)
         {
             InitializeComponent();
-            newDefaultSv = new XmlNameDeclaration(CodEmpresa, versionMaskedTextBox.Text, internalCodeMaskedTextBox.Text, "RELATORIOAUDITORIAPED");
+            newDefaultSv = new XmlNameDeclaration(CodEmpresa, versionMaskedTextBox.Text, internalCodeMaskedTextBox.Text, "PRORROGAEXECUCAOPROJETO");
             DuracaoProjetoList = pDuracaoProjetoList;
             entityCodeSvMaskedTextBox.Text = CodEmpresa;
             
