@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using MovFin.Data;
 using MovFin.Model;
+using XMLFormatException = ProjectInterest.Control.XMLFormatException;
 
 namespace MovFin.Control
 {
@@ -60,10 +61,12 @@ namespace MovFin.Control
             return datas;
         }
 
-        public static void SaveFileAs(string fileName, MovFin.Model.MovFinDatas projectDatas)
+        public static void SaveFileAs(string fileName, MovFin.Model.MovFinDatas projectDatas, out DialogResult result)
         {
             System.IO.Stream stream;
             SaveFileDialog dialog = new SaveFileDialog();
+            // result stays None unless the file is written.
+            result = DialogResult.None;
 
             dialog.DefaultExt = XmlDefault.XmlExt;
             dialog.Filter = XmlDefault.XmlFilter;
@@ -88,6 +91,7 @@ namespace MovFin.Control
                     // The path the user picked in the dialog replaces the fileName argument, which
                     // only fills in the dialog's starting name.
                     MovFinDAO.SaveXmlFile(dialog.FileName, projectDatas);
+                    result = DialogResult.OK;
                 }
             }
         }
