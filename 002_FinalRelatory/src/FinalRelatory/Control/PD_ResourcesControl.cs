@@ -315,6 +315,7 @@ namespace FinalRelatory.Control {
 
 
                                     if (PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources.Count() == 0 &&
+                                            PD_ResourcesObject.ListPD_CompanyResources[i].NewPD_DestCompanyResource.ListPD_CatContabilCost.Count() == 1 &&
                                             PD_ResourcesObject.ListPD_CompanyResources[i].NewPD_DestCompanyResource.ListPD_CatContabilCost[j].ListPD_ExpendItemList.Count() == 1) {
 
                                         // The method returns right after changing the list, so the
@@ -359,11 +360,13 @@ namespace FinalRelatory.Control {
                                                 ItemLabE == PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources[j].ListPD_CatContabilCost[k].ListPD_ExpendItemList[l].ItemLabE &&
                                                 ItemLabN == PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources[j].ListPD_CatContabilCost[k].ListPD_ExpendItemList[l].ItemLabN) {
 
-                                            // When this is the last item in its category and the
-                                            // company has no categories of its own, the whole
+                                            // When this is the only item of the company (one executor,
+                                            // one category) and the company has no categories of its own, the whole
                                             // company entry is removed instead of leaving an empty
                                             // shell.
                                             if (PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources[j].ListPD_CatContabilCost[k].ListPD_ExpendItemList.Count() == 1 &&
+                                                    PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources.Count() == 1 &&
+                                                    PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources[j].ListPD_CatContabilCost.Count() == 1 &&
                                                     PD_ResourcesObject.ListPD_CompanyResources[i].NewPD_DestCompanyResource.ListPD_CatContabilCost.Count() == 0) {
                                                 PD_ResourcesObject.ListPD_CompanyResources.RemoveAt(i);
                                                 return;
@@ -413,7 +416,9 @@ namespace FinalRelatory.Control {
                                                 ItemLabE == PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources[j].ListPD_CatContabilCost[k].ListPD_ExpendItemList[l].ItemLabE &&
                                                 ItemLabN == PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources[j].ListPD_CatContabilCost[k].ListPD_ExpendItemList[l].ItemLabN) {
 
-                                            if (PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources[j].ListPD_CatContabilCost[k].ListPD_ExpendItemList.Count() == 1) {
+                                            if (PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources[j].ListPD_CatContabilCost[k].ListPD_ExpendItemList.Count() == 1 &&
+                                                    PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources.Count() == 1 &&
+                                                    PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources[j].ListPD_CatContabilCost.Count() == 1) {
                                                 PD_ResourcesObject.ListPD_PartnerResources.RemoveAt(i);
                                                 return;
                                             }

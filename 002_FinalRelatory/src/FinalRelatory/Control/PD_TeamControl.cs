@@ -681,7 +681,7 @@ namespace FinalRelatory.Control
             {
                 if (CodEmpresa == PD_ResourcesObject.ListPD_CompanyResources[i].CodEmpresa && PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources.Count != 0)
                 {
-                    SearchRes[1] = true;
+                    SearchRes[2] = true;
                     ExeIndex = i;
                     break;
                 }

@@ -3,8 +3,6 @@ namespace FinalRelatory.View
 	using System;
 	using System.Windows.Forms;
 	using System.Collections.Generic;
-	using Entities;
-	using ModelBusiness;
 	using System.ComponentModel;
 	using FinalRelatory.Properties;
 
@@ -1151,7 +1149,7 @@ namespace FinalRelatory.View
 			this.ApoioLabCT_IE.Name = "ApoioLabCT_IE";
 			this.ApoioLabCT_IE.Size = new System.Drawing.Size(335, 113);
 			this.ApoioLabCT_IE.TabIndex = 148;
-			this.ApoioLabCT_IE.Text = Register.Data.XMLStandAloneString;
+			this.ApoioLabCT_IE.Text = Properties.Register.Data.XMLStandAloneString;
 			this.ApoioLabCT_IE.TextChanged += new System.EventHandler(this.ApoioLabCT_IE_TextChanged);
 			// 
 			// label77
