@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Xml.Serialization;
 using Registration.Model;
-using WelvaRix.Properties.Register;
+using RelFinalGestao.Properties.Register;
 using System.Collections.Generic;
 
 namespace Registration.Control

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using WelvaRix.Control;
-using WelvaRix.Properties.Register;
+using RelFinalGestao.Properties.Register;
 using Registration.Model;
 using System.Globalization;
 

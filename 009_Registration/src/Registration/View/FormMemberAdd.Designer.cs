@@ -7,7 +7,7 @@ using Registration.Model;
 using Registration.View;
 using Registration.Control;
 using System.Data;
-using WelvaRix;
+using Properties = RelFinalGestao.Properties;
 
 namespace Registration.View
 {
@@ -335,7 +335,7 @@ namespace Registration.View
         {
             if (changed)
             {
-                if (MessageBox.Show(WelvaRix.Properties.Register.Data.MessageBoxCancelWithoutSavingString, WelvaRix.Properties.Register.Data.FormModifyMemberRegistrationCancel, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                if (MessageBox.Show(Properties.Register.Data.MessageBoxCancelWithoutSavingString, Properties.Register.Data.FormModifyMemberRegistrationCancel, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     this.DialogResult = DialogResult.Cancel;
                 }
