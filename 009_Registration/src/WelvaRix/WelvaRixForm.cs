@@ -148,7 +148,8 @@ namespace WelvaRix
                 pGridView.DataSource = this.entityDataSet.Tables[0].DefaultView;
             }
 
-            if (pGridView.Rows.Count == 0)
+            // The name box follows the selected row, and a reload can leave no row selected.
+            if (pGridView.CurrentRow == null)
                 newEntityTextBox.Clear();
         }
 

@@ -193,6 +193,9 @@ namespace PeD.Tests.WelvaRix
             Assert.Equal(1, Project(form).Rows.Count);
             Ui.Answer(() => Ui.Click(form, "newProjectToolStripButton"), DialogResult.No);
             Assert.Equal(0, Project(form).Rows.Count);
+            // The registry was read again and no row is selected: nothing can be added until one is.
+            shown = Ui.Answer(() => { Ui.Get<ComboBox>(form, "entityTypeComboBox").SelectedItem = "Cooperada"; Ui.Click(form, "addEntitybutton"); }, DialogResult.OK);
+            Assert.Equal(new[] { "1 inconsistência(s) encontrada(s) !!" }, shown);
 
             Ui.Get<TextBox>(form, "projectCodeTextBox").Text = "PD-0002";
             Assert.False(Ui.Close(form, DialogResult.Cancel));
