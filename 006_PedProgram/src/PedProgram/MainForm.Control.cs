@@ -8,6 +8,7 @@ using PedProgram.Model.Main;
 using PedProgram.Properties.Data;
 using Registration.View;
 using PedProgram.Control;
+using ValidationControl = WelvaRix.Control.ValidationControl;
 
 namespace PedProgram
 {
@@ -322,10 +323,10 @@ namespace PedProgram
         /// </summary>
         private void VerifyProp(List<Entity> pEntities)
         {
+            propFlag = false;
             for (int i = 0; i < pEntities.Count; i++)
             {
-                // Must match the "Proponente" item of entityTypeComboBox exactly. This only ever
-                // sets the flag to true; stateZeroObejcts is what clears it.
+                // Must match the "Proponente" item of entityTypeComboBox exactly.
                 if (pEntities[i].EntityType == "Proponente")
                 {
                     propFlag = true;

@@ -3,7 +3,7 @@ using System;
 using Save.Model;
 using PedProgram.Properties.Data;
 
-namespace WelvaRix.Control
+namespace PedProgram.Control
 {
     class XmlNameSave
     {
