@@ -54,7 +54,7 @@ namespace PeD.Tests.Registry
         /// Clicks a screen's add or modify button, fills the dialog it opens with the given field values and
         /// saves. A refused save shows its message and the dialog is then closed. Returns the message shown.
         /// </summary>
-        static string Fill(Form screen, string button, Dictionary<string, object> fields, bool refused = false)
+        internal static string Fill(Form screen, string button, Dictionary<string, object> fields, bool refused = false)
         {
             string shown = null;
             Ui.Answer(() => Ui.Click(screen, button), (Action<Form>)(dialog =>
@@ -80,7 +80,7 @@ namespace PeD.Tests.Registry
             return shown;
         }
 
-        static Dictionary<string, object> Entity(string name, string cnpj, string code)
+        internal static Dictionary<string, object> Entity(string name, string cnpj, string code)
         {
             return new Dictionary<string, object> { { "TextBoxName", name }, { "MTextBoxCNPJ", cnpj }, { "ComboBoxType", "Distribuição (D)" }, { "MTextBoxCode", code } };
         }
