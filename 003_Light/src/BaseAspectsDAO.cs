@@ -94,13 +94,8 @@ namespace Light
             xmlBaseAspects.AppendChild(xmlPeriod);
             xmlBaseAspects.AppendChild(xmlSegment);
             xmlBaseAspects.AppendChild(xmlTheme);
-            // Any non-empty theme suggestion is replaced by the fixed text "Texto" before writing,
-            // so the user's text is not saved; an empty one stays empty. The element is written in
-            // both cases.
-            if (xmlOtherTheme.InnerText != "")            
-            {
-                xmlOtherTheme.InnerText = "Texto";
-            }
+            // The theme suggestion is written as typed; an empty one stays empty. The element is
+            // written in both cases.
             xmlBaseAspects.AppendChild(xmlOtherTheme);
             xmlBaseAspects.AppendChild(xmlSubthemes);
             xmlBaseAspects.AppendChild(xmlInnovationStage);

@@ -138,7 +138,7 @@ namespace Light
 
             // Choosing "Outro (O)" clears and locks the code field, so no stale code is saved with
             // that type.
-            if (ComboBoxType.SelectedItem.ToString() == "Outro (O)")
+            if (ComboBoxType.Text == "Outro (O)")
             {
                 MTextBoxCode.Clear();
                 MTextBoxCode.Enabled = false;
@@ -247,7 +247,7 @@ namespace Light
 
                 // The type "Outro (O)" has no code, and its field is cleared and disabled. Only
                 // the other types need all 4 code digits.
-                if (MTextBoxCode.Text.Length < 4 && ComboBoxType.SelectedItem.ToString() != "Outro (O)")
+                if (MTextBoxCode.Text.Length < 4 && ComboBoxType.Text != "Outro (O)")
                 {
                     throw new EntityCodeException(Data.EntityCodeExceptionString);
                 }

@@ -207,7 +207,7 @@ namespace Light
         private void ButtonAddEntity_Click(object sender, System.EventArgs e)
         {
             //Creates a temporary object to send to the other form to register the Entity
-            EntityReg TemporaryEntity = new EntityReg();
+            EntityReg TemporaryEntity = new EntityReg("", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
             //Creates a new Add Entity Form that will be shown to the user to register the entity
             FormEntityAdd NewFormEntity = new FormEntityAdd(TemporaryEntity, false, DataTableEntities);
             // The dialog fills TemporaryEntity in place. It also gets the live table, which it can

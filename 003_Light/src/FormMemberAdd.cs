@@ -1,5 +1,4 @@
 using Light.Properties.Register;
-using Light.Properties.Report;
 using Light.Properties.Team;
 using System;
 using System.ComponentModel;
@@ -405,9 +404,7 @@ namespace Light
         {
           Member.Nationality = Data.MemberNationalityYes;
         }
-        // MemberCPFLimit comes from Data as a string, so a value that is not a number makes
-        // int.Parse throw FormatException.
-        if (MTextBoxId.Text.Length < int.Parse(Data.MemberCPFLimit))
+        if (MTextBoxId.Text.Length < NumericConstants.MemberCPFLimit)
         {
           throw new Exception(Data.MemberIDExceptionString);
         }

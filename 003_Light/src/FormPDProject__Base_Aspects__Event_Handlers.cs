@@ -820,10 +820,10 @@ namespace Light
         {
             for (int i = 0; i < newTeam.ParticipantMembers.Count; i++)
             {
-                // A team grid row is matched by entity CNPJ in column 1 and member CPF in column
-                // 3. Removing the coordinator or the manager frees that role for a later add.
+                // A team grid row is matched by entity CNPJ in column 1 and member document in
+                // column 3. Removing the coordinator or the manager frees that role for a later add.
                 if (participantMemberPeDGridView.CurrentRow.Cells[1].Value.ToString() == newTeam.ParticipantMembers[i].CnpjEntity &&
-                    participantMemberPeDGridView.CurrentRow.Cells[3].Value.ToString() == newTeam.ParticipantMembers[i].CpfMember )
+                    participantMemberPeDGridView.CurrentRow.Cells[3].Value.ToString() == newTeam.ParticipantMembers[i].DocMember )
                 {
                     if (newTeam.ParticipantMembers[i].OccupationCode == "CO")
                     {

@@ -1,7 +1,3 @@
-using LightClient;
-using LightClient.Domain;
-using LightClient.Services.WebAPIservice;
-using LightClient.Web_API;
 using System;
 using System.Drawing;
 using System.Linq;

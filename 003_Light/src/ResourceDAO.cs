@@ -475,7 +475,7 @@ namespace Light
                     newResourceExec.Cnpj = node4_8.InnerText;
                 }
                 // Le os valores especificos da entidade
-                else if (node4_8.Name == XmlResource.CustoCatContabilExec)
+                else if (node4_8.Name == XmlResource.ContabExec)
                 {
                     // The category code is expected at child 0 and the amount at child 1. An
                     // unrecognised code is ignored.
@@ -483,22 +483,22 @@ namespace Light
                     {
                         switch (node4_8.ChildNodes[0].InnerText)
                         {
-                            case ResourceCat.ResourceCatCdRH:
+                            case "RH":
                                 newResourceExec.HumanResources = node4_8.ChildNodes[1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdST:
+                            case "ST":
                                 newResourceExec.ServicesOfThirds = node4_8.ChildNodes[1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdOU:
+                            case "OU":
                                 newResourceExec.Others = node4_8.ChildNodes[1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdMC:
+                            case "MC":
                                 newResourceExec.ConsumptionMaterials = node4_8.ChildNodes[1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdMP:
+                            case "MP":
                                 newResourceExec.PermanentMaterialsEquipments = node4_8.ChildNodes[1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdVD:
+                            case "VD":
                                 newResourceExec.TravelsDaily = node4_8.ChildNodes[1].InnerText;
                                 break;
                             default:
@@ -573,7 +573,7 @@ namespace Light
             foreach (XmlNode node5 in resourceNode.ChildNodes)
             {
                 //Le os valores especificos da entidade
-                if (node5.Name == XmlResource.CustoCatContabilEmp)
+                if (node5.Name == XmlResource.ContabEnt)
                 {
                     // Every child's text is compared against the category codes. The amount is
                     // read from the sibling that immediately follows the node carrying the code.
@@ -581,22 +581,22 @@ namespace Light
                     {
                         switch (node5.ChildNodes[k].InnerText)
                         {
-                            case ResourceCat.ResourceCatCdRH:
+                            case "RH":
                                 newResourceEntity.HumanResources = node5.ChildNodes[k + 1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdST:
+                            case "ST":
                                 newResourceEntity.ServicesOfThirds = node5.ChildNodes[k + 1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdOU:
+                            case "OU":
                                 newResourceEntity.Others = node5.ChildNodes[k + 1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdMC:
+                            case "MC":
                                 newResourceEntity.ConsumptionMaterials = node5.ChildNodes[k + 1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdMP:
+                            case "MP":
                                 newResourceEntity.PermanentMaterialsEquipments = node5.ChildNodes[k + 1].InnerText;
                                 break;
-                            case ResourceCat.ResourceCatCdVD:
+                            case "VD":
                                 newResourceEntity.TravelsDaily = node5.ChildNodes[k + 1].InnerText;
                                 break;
                             default:

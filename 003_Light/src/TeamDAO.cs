@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Xml;
-using Light.Classes;
 using Light.Properties;
 
 namespace Light
