@@ -324,6 +324,7 @@ namespace PeD.Tests.Light
             }));
             Assert.Equal(new[] { "Cooperada SA", "Executora Univ", "Light Renomeada", "Nova SA" },
                 Get<DataGridView>(form, "entityDataGridView").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).OrderBy(n => n));
+            Ui.Click(form, "teamButton");
             Assert.Equal(4, Get<DataGridView>(form, "participantMemberDataGridView").Rows.Count);
             Assert.Equal("Light Renomeada", Get<DataGridView>(form, "projectEntityDataGridView").Rows[0].Cells[0].Value);
             Assert.True(Ui.Close(form, DialogResult.No));
