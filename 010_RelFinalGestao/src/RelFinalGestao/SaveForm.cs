@@ -282,7 +282,7 @@ namespace RelFinalGestao
         private void saveButton_Click(object sender, EventArgs e)
         {
             DialogResult Dialog;
-            SaveOpenControl.SaveFileAs(nameFileTextBox.Text,
+            Control.SaveOpenControl.SaveFileAs(nameFileTextBox.Text,
                            projectDatas, out Dialog);
             // The caller reads SaveFileAs's result as this form's DialogResult. The form closes
             // whatever that result is.

@@ -5,7 +5,6 @@ using RelFinalGestao.Control;
 using RelFinalGestao.Control.Main;
 using System.Diagnostics;
 using System.Windows.Forms;
-using RelFinalGestao.Control.Interfaces;
 using RelFinalGestao.Properties;
 using RelFinalGestao.Model;
 using System.Linq;
@@ -135,7 +134,7 @@ namespace RelFinalGestao.View
                 // Changing the period clears every stage, every CP result and every entity's
                 // members. Months already stored would not fit new grid columns. Entities and
                 // their cost items are kept.
-                DialogResult checkRemoveResult = Message.Show("Essa mudança removerá todas as Pessoas , Etapas e Resultados CP adicionadas ao projeto.", Datas.MsnAdvise.msnWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                DialogResult checkRemoveResult = Message.Show("Essa mudança removerá todas as Pessoas , Etapas e Resultados CP adicionadas ao projeto.", Properties.Datas.MsnAdvise.msnWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                 switch (checkRemoveResult)
                 {
                     case DialogResult.Yes:

@@ -438,12 +438,13 @@ namespace RelFinalGestao.View
             // not match, the name is set to "Entidade_" plus the code. A later match overwrites it
             // and ends the search. If the grid has no rows, the name is left as it was. Example:
             // code "12" with no matching row gives "Entidade_12".
+            // `propFlag` is set again from the entities now in the project (after New, Open or
+            // the registry editor), true only when one of them is a "Proponente".
+            propFlag = false;
             for (int i = 0; i < projectDatas.ManagFinalProjModel.Entities.Count; i += 1)
             {
                 for (int j = 0; j < entityDataGridView.Rows.Count; j += 1)
                 {
-                    // `propFlag` only ever becomes true here, and only when some entity has the
-                    // type "Proponente". Nothing in this method resets it to false.
                     if (projectDatas.ManagFinalProjModel.Entities[i].EntityType == "Proponente")
                     {
                         propFlag = true;

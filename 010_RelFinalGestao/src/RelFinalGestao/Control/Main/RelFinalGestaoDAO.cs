@@ -7,7 +7,6 @@ using System.Xml;
 using RelFinalGestao.Control;
 using RelFinalGestao.Model;
 using AFG = RelFinalGestao.Properties.Datas.XmlDefault;
-using AXF = RelFinalGestao.Properties.Datas.Files;
 using AMA = RelFinalGestao.Properties.Datas.MsnAdvise;
 
 namespace RelFinalGestao.Control.Main {
@@ -686,21 +685,8 @@ namespace RelFinalGestao.Control.Main {
                                                                         ERC.CostCatContabils[CCCt].Itens.Add(ICS);
                                                                         break;
                                                                     default:
-                                                                        XMLFormatException xmlExp3 = new XMLFormatException(AMA.msnXmlFormat);
-                                                                        throw xmlExp3;
-                                                                }
-                                                                // This loop runs once for every child of a
-                                                                // CustoCatContabil, not once per resource block, so
-                                                                // the same ResourceEntity is attached again and
-                                                                // again. The match is by EntityCode, so a code seen
-                                                                // before PD_Equipe was read, or a code with no
-                                                                // Empresa, leaves the resources attached to nothing.
-                                                                for (int j = 0; j < ProjDatas.ManagFinalProjModel.Entities.Count; j++)
-                                                                {
-                                                                    if (ERC.EntityCode == ProjDatas.ManagFinalProjModel.Entities[j].EntityCode)
-                                                                    {
-                                                                        ProjDatas.ManagFinalProjModel.Entities[j].ResourceEntities = ERC;
-                                                                    }
+                                                                        XMLFormatException xmlExp6 = new XMLFormatException(AMA.msnXmlFormat);
+                                                                        throw xmlExp6;
                                                                 }
                                                             }
                                                             break;
@@ -710,6 +696,16 @@ namespace RelFinalGestao.Control.Main {
                                                     }
                                                  }
                                              }                                             
+                                             // Once per resource block, also for an entity saved without cost items. The
+                                             // match is by EntityCode, so a code with no Empresa read before it leaves the
+                                             // resources attached to nothing.
+                                             for (int j = 0; j < ProjDatas.ManagFinalProjModel.Entities.Count; j++)
+                                             {
+                                                 if (ERC.EntityCode == ProjDatas.ManagFinalProjModel.Entities[j].EntityCode)
+                                                 {
+                                                     ProjDatas.ManagFinalProjModel.Entities[j].ResourceEntities = ERC;
+                                                 }
+                                             }
                                              break;
                                           default:
                                               XMLFormatException xmlExp1 = new XMLFormatException(AMA.msnXmlFormat);
