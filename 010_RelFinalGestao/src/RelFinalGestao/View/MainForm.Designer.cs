@@ -1872,18 +1872,18 @@ namespace RelFinalGestao.View
             // 
             // typeItemNRadioButton
             // 
-            this.typeItemNRadioButton.AutoSize = true;
             this.typeItemNRadioButton.Location = new System.Drawing.Point(480, 248);
             this.typeItemNRadioButton.Name = "typeItemNRadioButton";
+            this.typeItemNRadioButton.Size = new System.Drawing.Size(90, 20);
             this.typeItemNRadioButton.TabIndex = 12;
             this.typeItemNRadioButton.Text = "Nacional";
             this.typeItemNRadioButton.UseVisualStyleBackColor = true;
             // 
             // typeItemIRadioButton
             // 
-            this.typeItemIRadioButton.AutoSize = true;
             this.typeItemIRadioButton.Location = new System.Drawing.Point(580, 248);
             this.typeItemIRadioButton.Name = "typeItemIRadioButton";
+            this.typeItemIRadioButton.Size = new System.Drawing.Size(100, 20);
             this.typeItemIRadioButton.TabIndex = 13;
             this.typeItemIRadioButton.Text = "Internacional";
             this.typeItemIRadioButton.UseVisualStyleBackColor = true;
@@ -2173,18 +2173,18 @@ namespace RelFinalGestao.View
             // 
             // cpConclSRadioButton
             // 
-            this.cpConclSRadioButton.AutoSize = true;
             this.cpConclSRadioButton.Location = new System.Drawing.Point(550, 228);
             this.cpConclSRadioButton.Name = "cpConclSRadioButton";
+            this.cpConclSRadioButton.Size = new System.Drawing.Size(55, 20);
             this.cpConclSRadioButton.TabIndex = 12;
             this.cpConclSRadioButton.Text = "Sim";
             this.cpConclSRadioButton.UseVisualStyleBackColor = true;
             // 
             // cpConclNRadioButton
             // 
-            this.cpConclNRadioButton.AutoSize = true;
             this.cpConclNRadioButton.Location = new System.Drawing.Point(610, 228);
             this.cpConclNRadioButton.Name = "cpConclNRadioButton";
+            this.cpConclNRadioButton.Size = new System.Drawing.Size(55, 20);
             this.cpConclNRadioButton.TabIndex = 13;
             this.cpConclNRadioButton.Text = "Não";
             this.cpConclNRadioButton.UseVisualStyleBackColor = true;
@@ -2416,18 +2416,18 @@ namespace RelFinalGestao.View
             // 
             // pcConfPubYesRadioButton
             // 
-            this.pcConfPubYesRadioButton.AutoSize = true;
             this.pcConfPubYesRadioButton.Location = new System.Drawing.Point(670, 18);
             this.pcConfPubYesRadioButton.Name = "pcConfPubYesRadioButton";
+            this.pcConfPubYesRadioButton.Size = new System.Drawing.Size(55, 20);
             this.pcConfPubYesRadioButton.TabIndex = 5;
             this.pcConfPubYesRadioButton.Text = "Sim";
             this.pcConfPubYesRadioButton.UseVisualStyleBackColor = true;
             // 
             // pcConfPubNoRadioButton
             // 
-            this.pcConfPubNoRadioButton.AutoSize = true;
             this.pcConfPubNoRadioButton.Location = new System.Drawing.Point(730, 18);
             this.pcConfPubNoRadioButton.Name = "pcConfPubNoRadioButton";
+            this.pcConfPubNoRadioButton.Size = new System.Drawing.Size(55, 20);
             this.pcConfPubNoRadioButton.TabIndex = 6;
             this.pcConfPubNoRadioButton.Text = "Não";
             this.pcConfPubNoRadioButton.UseVisualStyleBackColor = true;
