@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Collections.Generic;
 using ManagementProject.Model;
-using ManagementProject.Properties;
+using Datas = ManagementProject.Properties.Datas;
 
 namespace ManagementProject.Control
 {
