@@ -68,6 +68,9 @@ namespace ManagementProject
                 DescTextBoxes()[i].Text = model.Activities[i].DescActivities;
                 ActCostTextBoxes()[i].Text = model.Activities[i].CostActivities;
             }
+            // The cost boxes show an entity's costs once one is chosen.
+            foreach (TextBox costTextBox in CostTextBoxes())
+                costTextBox.Clear();
 
             this.RefreshAll();
 

@@ -240,6 +240,7 @@ namespace PeD.Tests.ManagementProject
             // Saved: New starts empty without asking; after a change it asks; Open brings every value back.
             Ui.Answer(() => Ui.Click(form, "newProjectToolStripButton"));
             Assert.Empty(Rows(form, "projectEntityDataGridView"));
+            Assert.Equal("", Ui.Get<TextBox>(form, "ouTextBox").Text);
             Ui.Get<TextBox>(form, "periodTextBox").Text = "12";
             Ui.Answer(() => Ui.Click(form, "openProjectToolStripButton"), DialogResult.No, Path.Combine(folder, name + ".xml"));
             Assert.Equal(new[] { "Alfa Energia|1234|Proponente", "Beta Transmissão|5678|Cooperada" }, Rows(form, "projectEntityDataGridView"));
