@@ -7,6 +7,7 @@ using AuditoriaContFinPeD.Model.Team;
 using Registration.View;
 using System.Xml;
 using AuditoriaContFinPeD.View;
+using PD_GeneralControl = FinalRelatory.Control.PD_GeneralControl;
 
 namespace AuditoriaContFinPeD
 {
@@ -27,6 +28,7 @@ namespace AuditoriaContFinPeD
 
             // Atualiza dados
             PD_TeamControl.PD_Team_RefreshEntidades(EntidadesDataSet, Entidades, Entidade);
+            PD_TeamControl.PD_Team_RefreshEntidades(EntidadesDataSet, GridRecParceiraCima, RecEmpParcNome);
             // Entities are reloaded first so the resource object is rebuilt against the current
             // registry before any grid is filled from it.
             PD_ResourcesControl.PD_Resources_GetData(PD_ResourcesObject, Entidades);
@@ -151,10 +153,12 @@ namespace AuditoriaContFinPeD
             //if the user closes the window instead of pressing ok, error is prevented
             if (openF.ShowDialog() == DialogResult.Cancel)
                 return;
-            // OpenFile opens a stream that is never closed here; the file is read again by name
-            // below.
-            if (openF.OpenFile() != null && openF.FileName != "")
+            // OpenFile opens a stream that is closed at once, so that the file can be saved over
+            // later; the file is read again by name below.
+            System.IO.Stream openStream = openF.OpenFile();
+            if (openStream != null && openF.FileName != "")
             {
+                openStream.Close();
                 XmlDocument xDoc = new XmlDocument();
                 // With no resolver, external DTDs and entities referenced by the file are not
                 // fetched while loading.

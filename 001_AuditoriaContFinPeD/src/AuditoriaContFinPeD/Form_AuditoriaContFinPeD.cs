@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using AuditoriaContFinPeD.Model.Resources;
 using AuditoriaContFinPeD.Model.Team;
-using AuditoriaContFinPeD.Model.UnitsOfWork;
 using AuditoriaContFinPeD.Control;
+using PD_GeneralControl = FinalRelatory.Control.PD_GeneralControl;
 using System.Data.SqlClient;
 
 namespace AuditoriaContFinPeD
@@ -105,12 +105,12 @@ namespace AuditoriaContFinPeD
             }
             // Only one proponent is allowed. PropCode is taken as the marker that one exists, so
             // it is set here, before the company is added to the list.
-            if (TipoEntidade.Text == "Proponente" && PD_ResourcesObject.PropCode != null)
+            if (TipoEntidade.Text == "Proponente" && !string.IsNullOrEmpty(PD_ResourcesObject.PropCode))
             {
                 MessageBox.Show("Já Existe uma Proponente Adicionada !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
                 return;
             }
-            else if (TipoEntidade.Text == "Proponente" && PD_ResourcesObject.PropCode == null)
+            else if (TipoEntidade.Text == "Proponente" && string.IsNullOrEmpty(PD_ResourcesObject.PropCode))
             {
                 PD_ResourcesObject.PropCode = Entidades.CurrentRow.Cells[2].Value.ToString();
             }

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using AuditoriaContFinPeD.Model.Resources;
 using System.Xml;
-using AuditoriaContFinPeD.Exceptions;
 using AuditoriaContFinPeD.Model;
 
 
