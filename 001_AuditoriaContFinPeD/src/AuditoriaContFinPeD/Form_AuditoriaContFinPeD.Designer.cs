@@ -363,7 +363,6 @@ namespace AuditoriaContFinPeD
             // 
             this.Entidades.AllowUserToAddRows = false;
             this.Entidades.AllowUserToDeleteRows = false;
-            this.Entidades.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.Entidades.BackgroundColor = System.Drawing.Color.White;
             this.Entidades.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.Entidades.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1160,7 +1159,6 @@ namespace AuditoriaContFinPeD
             // 
             this.GridRecParceiraCima.AllowUserToAddRows = false;
             this.GridRecParceiraCima.AllowUserToDeleteRows = false;
-            this.GridRecParceiraCima.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.GridRecParceiraCima.BackgroundColor = System.Drawing.Color.White;
             this.GridRecParceiraCima.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.GridRecParceiraCima.Dock = System.Windows.Forms.DockStyle.Fill;
