@@ -39,6 +39,17 @@ namespace PeD.Tests
                 ((Button)item).PerformClick();
         }
 
+        /// <summary>
+        /// Clicks a row of a grid, as the user does before Modify or Remove: the row's first cell becomes the
+        /// current one and the grid raises CellClick. (No public member raises that event, hence the reflection.)
+        /// </summary>
+        public static void ClickCell(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+        }
+
         /// <summary>Shows a form, as its program does, and lets it finish its first layout.</summary>
         public static T Show<T>(T form) where T : Form
         {

@@ -47,14 +47,6 @@ namespace PeD.Tests.Light
             view.CurrentCell = view.Rows[row].Cells[0];
         }
 
-        /// <summary>Clicks a row of a registry grid, as the user does before Modify or Remove.</summary>
-        static void ClickCell(DataGridView grid, int row)
-        {
-            grid.CurrentCell = grid.Rows[row].Cells[0];
-            typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
-        }
-
         static void AddEntity(Form form, int row, string function, string type)
         {
             Pick(form, "entityDataGridView", row);
@@ -299,9 +291,9 @@ namespace PeD.Tests.Light
                         Ui.Click(add, "ButtonSave");
                     }));
                     DataGridView rows = Get<DataGridView>(registry, "dataGridViewEntity");
-                    ClickCell(rows, 3);
+                    Ui.ClickCell(rows, 3);
                     Ui.Answer(() => Ui.Click(registry, "ButtonRemoveEntity"), DialogResult.Yes);
-                    ClickCell(rows, 0);
+                    Ui.ClickCell(rows, 0);
                     Ui.Answer(() => Ui.Click(registry, "ButtonModifyEntity"), (Action<Form>)(modify =>
                     {
                         Get<TextBox>(modify, "TextBoxName").Text = "Light Renomeada";

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Registration.View;
@@ -39,15 +38,6 @@ namespace PeD.Tests.Registry
         static DataGridView Grid(Form screen)
         {
             return Ui.Get<DataGridView>(screen, screen is FormEntityRegistry ? "dataGridViewEntity" : "DataGridViewMembers");
-        }
-
-        /// <summary>Clicks a row of a screen's grid, as the user does before Modify or Remove.</summary>
-        static void Pick(Form screen, int row)
-        {
-            DataGridView grid = Grid(screen);
-            grid.CurrentCell = grid.Rows[row].Cells[1];
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row) });
         }
 
         /// <summary>
@@ -109,11 +99,11 @@ namespace PeD.Tests.Registry
             {
                 Assert.Null(Fill(screen, "ButtonAddEntity", Entity("Energia Norte", "11111111000111", "1234")));
                 Assert.Null(Fill(screen, "ButtonAddEntity", Entity("Energia Sul", "22222222000122", "5678")));
-                Pick(screen, 0);
+                Ui.ClickCell(Grid(screen), 0);
                 Assert.Null(Fill(screen, "ButtonModifyEntity", new Dictionary<string, object> { { "TextBoxName", "Energia Norte S.A." } }));
                 // Modify takes the row out and adds it back, at the end.
                 Assert.Equal("Energia Norte S.A.", Grid(screen).Rows[1].Cells[1].Value);
-                Pick(screen, 0);
+                Ui.ClickCell(Grid(screen), 0);
                 Assert.Single(Ui.Answer(() => Ui.Click(screen, "ButtonRemoveEntity"), DialogResult.Yes));
                 Assert.Equal(1, Grid(screen).Rows.Count);
             });
@@ -124,7 +114,7 @@ namespace PeD.Tests.Registry
             Screen(folder, "ButtonEntityRegister", screen =>
             {
                 Assert.Equal(1, Grid(screen).Rows.Count);
-                Pick(screen, 0);
+                Ui.ClickCell(Grid(screen), 0);
                 DataGridViewRow row = Grid(screen).SelectedRows[0];
                 Assert.Equal(new object[] { "11111111000111", "Energia Norte S.A.", "1234", "D" }, new[] { row.Cells[0].Value, row.Cells[1].Value, row.Cells[3].Value, row.Cells[4].Value });
             });
@@ -138,9 +128,9 @@ namespace PeD.Tests.Registry
             {
                 Assert.Null(Fill(screen, "ButtonAddMember", Member("Ana Souza", "12345678901", "Brasil", "")));
                 Assert.Null(Fill(screen, "ButtonAddMember", Member("John Smith", "98765432100", "Estados Unidos", "X1234567")));
-                Pick(screen, 1);
+                Ui.ClickCell(Grid(screen), 1);
                 Assert.Null(Fill(screen, "ButtonModifyMember", new Dictionary<string, object> { { "MTextBoxPassport", "Y7654321" } }));
-                Pick(screen, 0);
+                Ui.ClickCell(Grid(screen), 0);
                 Assert.Single(Ui.Answer(() => Ui.Click(screen, "ButtonRemoveMember"), DialogResult.Yes));
                 Assert.Equal(1, Grid(screen).Rows.Count);
             });
