@@ -50,6 +50,22 @@ namespace PeD.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
         }
 
+        /// <summary>
+        /// Types into a text box as the keyboard does: each key goes through KeyPress, which may refuse it;
+        /// then the focus leaves the box. (No public member raises these two events, hence the reflection.)
+        /// </summary>
+        public static void Type(TextBoxBase box, string keys)
+        {
+            foreach (char key in keys)
+            {
+                var press = new KeyPressEventArgs(key);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { press });
+                if (!press.Handled && box.Text.Length < box.MaxLength)
+                    box.Text += key;
+            }
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>Shows a form, as its program does, and lets it finish its first layout.</summary>
         public static T Show<T>(T form) where T : Form
         {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using ManagementProject;
@@ -31,24 +30,6 @@ namespace PeD.Tests.ManagementProject
         {
             Registry(new[] { "Alfa Energia/1234", "Beta Transmissão/5678", "Gama Geração/9012" }, new[] { "Ana Souza/11111111111", "Bruno Lima/22222222222" });
             return Ui.Show(new MainForm());
-        }
-
-        /// <summary>
-        /// Types into a text box as the keyboard does: each key goes through KeyPress, which may refuse it;
-        /// then the focus leaves the box. (No public member raises these two events, hence the reflection.)
-        /// </summary>
-        static void Type(MainForm form, string box, string keys)
-        {
-            const BindingFlags Protected = BindingFlags.Instance | BindingFlags.NonPublic;
-            TextBox text = Ui.Get<TextBox>(form, box);
-            foreach (char key in keys)
-            {
-                var press = new KeyPressEventArgs(key);
-                typeof(Control).GetMethod("OnKeyPress", Protected).Invoke(text, new object[] { press });
-                if (!press.Handled && text.Text.Length < text.MaxLength)
-                    text.Text += key;
-            }
-            typeof(Control).GetMethod("OnLeave", Protected).Invoke(text, new object[] { EventArgs.Empty });
         }
 
         static DataGridView Grid(MainForm form, string name)
@@ -96,7 +77,7 @@ namespace PeD.Tests.ManagementProject
             Tab(form, "costTabPage");
             Ui.Get<ComboBox>(form, "costEntityComboBox").SelectedIndex = entity;
             for (int i = 0; i < costs.Length; i += 2)
-                Type(form, costs[i] + "TextBox", costs[i + 1]);
+                Ui.Type(Ui.Get<TextBox>(form, costs[i] + "TextBox"), costs[i + 1]);
             Ui.Click(form, "addResourceButton");
         }
 
@@ -145,7 +126,7 @@ namespace PeD.Tests.ManagementProject
             Costs(form, 1, "ou", "70");
             Tab(form, "activityTabPage");
             Ui.Get<TextBox>(form, "hhDescTextBox").Text = "Cabeçalho";
-            Type(form, "hhCostTextBox", "100");
+            Ui.Type(Ui.Get<TextBox>(form, "hhCostTextBox"), "100");
             Ui.Get<TextBox>(form, "acDescTextBox").Text = "Prestação de contas";
             Ui.Get<TextBox>(form, "periodTextBox").Text = "24";
             Ui.Get<TextBox>(form, "internalCodeTextBox").Text = "0005";
@@ -213,7 +194,7 @@ namespace PeD.Tests.ManagementProject
             Costs(form, 0, "rh", "12a34,5", "mc", "75");
             Assert.Equal(new[] { "Alfa Energia|1234|1.234,50||||75,00||" }, Rows(form, "resourceDataGridView"));
             Tab(form, "activityTabPage");
-            Type(form, "fgCostTextBox", "9x9");
+            Ui.Type(Ui.Get<TextBox>(form, "fgCostTextBox"), "9x9");
             Ui.Get<TextBox>(form, "fgDescTextBox").Text = "Gestão financeira";
             Activity activity = Ui.Get<ProjDatas>(form, "projectDatas").ManagementModels.Activities[2];
             Assert.Equal("FG|Gestão financeira|99,00", activity.TypeActivities + "|" + activity.DescActivities + "|" + activity.CostActivities);

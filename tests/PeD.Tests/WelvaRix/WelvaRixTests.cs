@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -28,23 +27,6 @@ namespace PeD.Tests.WelvaRix
             File.WriteAllText(Path.Combine(dir, "Entity.xml"), xml + "</Entidades>");
         }
 
-        /// <summary>
-        /// Types into a text box as the keyboard does: each key goes through KeyPress, which may refuse it;
-        /// then the focus leaves the box. (No public member raises these two events, hence the reflection.)
-        /// </summary>
-        static void Type(TextBox box, string keys)
-        {
-            const BindingFlags Protected = BindingFlags.Instance | BindingFlags.NonPublic;
-            foreach (char key in keys)
-            {
-                var press = new KeyPressEventArgs(key);
-                typeof(Control).GetMethod("OnKeyPress", Protected).Invoke(box, new object[] { press });
-                if (!press.Handled && box.Text.Length < box.MaxLength)
-                    box.Text += key;
-            }
-            typeof(Control).GetMethod("OnLeave", Protected).Invoke(box, new object[] { EventArgs.Empty });
-        }
-
         /// <summary>Picks a registry row and a type, types the costs ("RH", "1000", ...) and clicks Add.</summary>
         static void AddEntity(WelvaRixForm form, int registryRow, string type, params string[] costs)
         {
@@ -52,7 +34,7 @@ namespace PeD.Tests.WelvaRix
             registry.CurrentCell = registry.Rows[registryRow].Cells[0];
             Ui.Get<ComboBox>(form, "entityTypeComboBox").SelectedItem = type;
             for (int i = 0; i < costs.Length; i += 2)
-                Type(Ui.Get<TextBox>(form, costs[i].ToLower() + "TextBox"), costs[i + 1]);
+                Ui.Type(Ui.Get<TextBox>(form, costs[i].ToLower() + "TextBox"), costs[i + 1]);
             Ui.Click(form, "addEntitybutton");
         }
 
@@ -100,7 +82,7 @@ namespace PeD.Tests.WelvaRix
             var form = Ui.Show(new WelvaRixForm());
             Ui.Get<TextBox>(form, "projectCodeTextBox").Text = "PD-0001";
             Ui.Get<TextBox>(form, "pdfFileTextBox").Text = "relatorio.pdf";
-            Type(Ui.Get<TextBox>(form, "totalCostTextBox"), "12a34,5");
+            Ui.Type(Ui.Get<TextBox>(form, "totalCostTextBox"), "12a34,5");
 
             Assert.Equal("1.234,50", Text(form, "totalCostTextBox"));
             WelvaRixModel report = Ui.Get<ProjDatas>(form, "projectDatas").WelvaRix;
@@ -141,7 +123,7 @@ namespace PeD.Tests.WelvaRix
             var form = Ui.Show(new WelvaRixForm());
             Ui.Get<TextBox>(form, "projectCodeTextBox").Text = "PD-0001";
             Ui.Get<TextBox>(form, "pdfFileTextBox").Text = "relatorio.pdf";
-            Type(Ui.Get<TextBox>(form, "totalCostTextBox"), "1234,5");
+            Ui.Type(Ui.Get<TextBox>(form, "totalCostTextBox"), "1234,5");
             AddEntity(form, 0, "Proponente", "RH", "1000", "MC", "250,5", "CT", "75");
             AddEntity(form, 1, "Cooperada", "ST", "300", "AC", "42");
 
