@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -156,6 +157,38 @@ namespace PeD.Tests
                     throw new InvalidOperationException("Unexpected dialog: " + type.Name);
                 ((Action<Form>)answer)(modal);
             }
+        }
+
+        static readonly string[] EntityFields = { "Nome", "Sigla", "CodEmpresa", "Tipo", "CNPJ", "Logradouro", "Bairro", "CEP",
+            "CaixaPostal", "Cidade", "UF", "Telefone", "Ramal", "Fax", "Email", "URL" };
+        static readonly string[] PersonFields = { "Nome", "Nascimento", "CPF", "NacBR", "País", "Passaporte" };
+
+        /// <summary>
+        /// Writes the shared registry where the programs read it (StartupPath\XML): Entity.xml from rows of the
+        /// entity fields (Nome, Sigla, CodEmpresa, Tipo, CNPJ, Logradouro, Bairro, CEP, CaixaPostal, Cidade, UF,
+        /// Telefone, Ramal, Fax, Email, URL) and, unless persons is null, Participant.xml from rows of the member
+        /// fields (Nome, Nascimento, CPF, NacBR, País, Passaporte), each row's values in that order.
+        /// </summary>
+        public static void Registry(IEnumerable<string[]> entities, IEnumerable<string[]> persons)
+        {
+            string dir = Path.Combine(Application.StartupPath, "XML");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "Entity.xml"), Records("Entidades", "Entidade", EntityFields, entities));
+            if (persons != null)
+                File.WriteAllText(Path.Combine(dir, "Participant.xml"), Records("Participantes", "Participante", PersonFields, persons));
+        }
+
+        static string Records(string root, string record, string[] fields, IEnumerable<string[]> rows)
+        {
+            var xml = new StringBuilder("<" + root + ">");
+            foreach (string[] row in rows)
+            {
+                xml.Append("<" + record + ">");
+                for (int i = 0; i < fields.Length; i++)
+                    xml.Append("<" + fields[i] + ">" + row[i] + "</" + fields[i] + ">");
+                xml.Append("</" + record + ">");
+            }
+            return xml + "</" + root + ">";
         }
 
         /// <summary>A new empty folder for the files a test writes.</summary>

@@ -16,8 +16,6 @@ namespace PeD.Tests.AuditoriaContFinPeD
         // Rows of the registry, in its order: Alfa 1234, Beta 5678, Gama 9012.
         const string Alfa = "11111111000101", Beta = "22222222000102", Gama = "33333333000103";
 
-        static readonly string EntityXml = Path.Combine(Application.StartupPath, "XML", "Entity.xml");
-
         public AuditoriaContFinPeDTests()
         {
             WriteRegistry(new[] { "Companhia Alfa", "1234", Alfa }, new[] { "Instituto Beta", "5678", Beta }, new[] { "Universidade Gama", "9012", Gama });
@@ -26,12 +24,7 @@ namespace PeD.Tests.AuditoriaContFinPeD
         /// <summary>Writes the registry as the registry editor does (name, code, CNPJ given; the rest blank, UF "SP").</summary>
         static void WriteRegistry(params string[][] entities)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(EntityXml));
-            string xml = "<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"no\"?><Entidades>";
-            foreach (string[] e in entities)
-                xml += "<Entidade><Nome>" + e[0] + "</Nome><Sigla>S</Sigla><CodEmpresa>" + e[1] + "</CodEmpresa><Tipo>D</Tipo><CNPJ>" + e[2]
-                    + "</CNPJ><Logradouro /><Bairro /><CEP /><CaixaPostal /><Cidade /><UF>SP</UF><Telefone /><Ramal /><Fax /><Email /><URL /></Entidade>";
-            File.WriteAllText(EntityXml, xml + "</Entidades>");
+            Ui.Registry(entities.Select(e => new[] { e[0], "S", e[1], "D", e[2], "", "", "", "", "", "SP", "", "", "", "", "" }), null);
         }
 
         static DataGridView Grid(Form form, string name)

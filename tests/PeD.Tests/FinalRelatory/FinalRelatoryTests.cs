@@ -19,16 +19,8 @@ namespace PeD.Tests.FinalRelatory
         /// <summary>Writes the registry (three entities, two members) where the program reads it, and opens the form.</summary>
         static Form_FinalRelatory Start()
         {
-            string dir = Path.Combine(Application.StartupPath, "XML");
-            Directory.CreateDirectory(dir);
-            string entities = string.Concat(Entities.Select(e => "<Entidade><Nome>" + e[0] + "</Nome><Sigla>S</Sigla><CodEmpresa>" + e[1] +
-                "</CodEmpresa><Tipo>T</Tipo><CNPJ>" + e[2] + "</CNPJ><Logradouro>L</Logradouro><Bairro>B</Bairro><CEP>1</CEP><CaixaPostal>1</CaixaPostal>" +
-                "<Cidade>C</Cidade><UF>" + e[3] + "</UF><Telefone>1</Telefone><Ramal>1</Ramal><Fax>1</Fax><Email>e</Email><URL>u</URL></Entidade>"));
-            File.WriteAllText(Path.Combine(dir, "Entity.xml"), "<Entidades>" + entities + "</Entidades>");
-            File.WriteAllText(Path.Combine(dir, "Participant.xml"), "<Participantes>" +
-                "<Participante><Nome>Ana</Nome><Nascimento>01/01/1980</Nascimento><CPF>12345678901</CPF><NacBR>Sim</NacBR><País>Brasil</País><Passaporte>-</Passaporte></Participante>" +
-                "<Participante><Nome>John</Nome><Nascimento>02/02/1970</Nascimento><CPF>00000000000</CPF><NacBR>Não</NacBR><País>USA</País><Passaporte>X123</Passaporte></Participante>" +
-                "</Participantes>");
+            Ui.Registry(Entities.Select(e => new[] { e[0], "S", e[1], "T", e[2], "L", "B", "1", "1", "C", e[3], "1", "1", "1", "e", "u" }),
+                new[] { new[] { "Ana", "01/01/1980", "12345678901", "Sim", "Brasil", "-" }, new[] { "John", "02/02/1970", "00000000000", "Não", "USA", "X123" } });
             return Ui.Show(new Form_FinalRelatory());
         }
 

@@ -10,32 +10,23 @@ namespace PeD.Tests.Light
     /// <summary>The jobs of Light (003), worked through FormPDproject as a user works them.</summary>
     public class LightTests
     {
-        static readonly string Registry = Path.Combine(Application.StartupPath, "XML");
-
-        static string Entity(string name, string code, string type, string cnpj, string uf)
+        static string[] Entity(string name, string code, string type, string cnpj, string uf)
         {
-            return "<Entidade><Nome>" + name + "</Nome><Sigla>S</Sigla><CodEmpresa>" + code + "</CodEmpresa><Tipo>" + type
-                + "</Tipo><CNPJ>" + cnpj + "</CNPJ><Logradouro>R</Logradouro><Bairro>B</Bairro><CEP>20000000</CEP><CaixaPostal>1</CaixaPostal>"
-                + "<Cidade>C</Cidade><UF>" + uf + "</UF><Telefone>T</Telefone><Ramal>1</Ramal><Fax>F</Fax><Email>E</Email><URL>U</URL></Entidade>";
+            return new[] { name, "S", code, type, cnpj, "R", "B", "20000000", "1", "C", uf, "T", "1", "F", "E", "U" };
         }
 
-        static string Person(string name, string cpf, string br, string passport)
+        static string[] Person(string name, string cpf, string br, string passport)
         {
-            return "<Participante><Nome>" + name + "</Nome><Nascimento>01/01/1980</Nascimento><CPF>" + cpf + "</CPF><NacBR>" + br
-                + "</NacBR><País>Brasil</País><Passaporte>" + passport + "</Passaporte></Participante>";
+            return new[] { name, "01/01/1980", cpf, br, "Brasil", passport };
         }
 
         /// <summary>Writes the shared registry the program reads at start, then starts the program's form.</summary>
         static FormPDproject Start()
         {
-            Directory.CreateDirectory(Registry);
-            File.WriteAllText(Path.Combine(Registry, "Entity.xml"), "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Entidades>"
-                + Entity("Light SA", "0123", "D", "11111111000111", "RJ") + Entity("Cooperada SA", "0456", "G", "22222222000122", "SP")
-                + Entity("Executora Univ", "0789", "O", "33333333000133", "MG") + Entity("Outra SA", "0999", "T", "44444444000144", "RS")
-                + "</Entidades>");
-            File.WriteAllText(Path.Combine(Registry, "Participant.xml"), "<?xml version=\"1.0\" encoding=\"UTF-8\"?><Participantes>"
-                + Person("Ana Souza", "11111111111", "Sim", "") + Person("Bruno Lima", "22222222222", "Sim", "")
-                + Person("John Smith", "", "Não", "X1234567") + "</Participantes>");
+            Ui.Registry(new[] { Entity("Light SA", "0123", "D", "11111111000111", "RJ"), Entity("Cooperada SA", "0456", "G", "22222222000122", "SP"),
+                Entity("Executora Univ", "0789", "O", "33333333000133", "MG"), Entity("Outra SA", "0999", "T", "44444444000144", "RS") },
+                new[] { Person("Ana Souza", "11111111111", "Sim", ""), Person("Bruno Lima", "22222222222", "Sim", ""),
+                Person("John Smith", "", "Não", "X1234567") });
             return Ui.Show(new FormPDproject());
         }
 

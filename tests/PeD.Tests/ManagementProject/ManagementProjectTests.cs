@@ -15,15 +15,8 @@ namespace PeD.Tests.ManagementProject
         /// <summary>Writes the shared registry where the program reads it: "name/code" entities, "name/cpf" persons.</summary>
         static void Registry(string[] entities, string[] persons)
         {
-            string dir = Path.Combine(Application.StartupPath, "XML");
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "Entity.xml"), "<Entidades>" + string.Concat(entities.Select(e => e.Split('/')).Select(e =>
-                "<Entidade><Nome>" + e[0] + "</Nome><Sigla>S</Sigla><CodEmpresa>" + e[1] + "</CodEmpresa><Tipo>D</Tipo><CNPJ>1</CNPJ>"
-                + "<Logradouro>R</Logradouro><Bairro>B</Bairro><CEP>1</CEP><CaixaPostal>1</CaixaPostal><Cidade>C</Cidade><UF>RJ</UF>"
-                + "<Telefone>T</Telefone><Ramal>1</Ramal><Fax>F</Fax><Email>E</Email><URL>U</URL></Entidade>")) + "</Entidades>");
-            File.WriteAllText(Path.Combine(dir, "Participant.xml"), "<Participantes>" + string.Concat(persons.Select(p => p.Split('/')).Select(p =>
-                "<Participante><Nome>" + p[0] + "</Nome><Nascimento>01/01/1980</Nascimento><CPF>" + p[1]
-                + "</CPF><NacBR>Sim</NacBR><País>Brasil</País><Passaporte></Passaporte></Participante>")) + "</Participantes>");
+            Ui.Registry(entities.Select(e => e.Split('/')).Select(e => new[] { e[0], "S", e[1], "D", "1", "R", "B", "1", "1", "C", "RJ", "T", "1", "F", "E", "U" }),
+                persons.Select(p => p.Split('/')).Select(p => new[] { p[0], "01/01/1980", p[1], "Sim", "Brasil", "" }));
         }
 
         static MainForm Start()

@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using System.Text;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using PedProgram;
@@ -18,14 +18,8 @@ namespace PeD.Tests.PedProgram
         /// </summary>
         static MainForm Start(params string[] names)
         {
-            string folder = Path.Combine(Application.StartupPath, "XML");
-            Directory.CreateDirectory(folder);
-            var xml = new StringBuilder("<Entidades>");
-            for (int i = 0; i < names.Length; i++)
-                xml.Append("<Entidade><Nome>" + names[i] + "</Nome><Sigla /><CodEmpresa>" + (1001 + i) + "</CodEmpresa><Tipo>D</Tipo><CNPJ>" + (11111111000100 + i)
-                    + "</CNPJ><Logradouro /><Bairro /><CEP /><CaixaPostal /><Cidade /><UF>AC</UF><Telefone /><Ramal /><Fax /><Email /><URL /></Entidade>");
-            File.WriteAllText(Path.Combine(folder, "Entity.xml"), xml + "</Entidades>");
-            File.WriteAllText(Path.Combine(folder, "Participant.xml"), "<Participantes />");
+            Ui.Registry(names.Select((name, i) => new[] { name, "", (1001 + i).ToString(), "D", (11111111000100 + i).ToString(), "", "", "", "", "", "AC", "", "", "", "", "" }),
+                new string[0][]);
             return Ui.Show(new MainForm());
         }
 

@@ -23,17 +23,8 @@ namespace PeD.Tests.RelFinalGestao
         /// <summary>Writes the shared registry the program reads beside it (StartupPath\XML).</summary>
         static void WriteRegistry(int entities)
         {
-            string dir = Path.Combine(Application.StartupPath, "XML");
-            Directory.CreateDirectory(dir);
-            string xml = "<Entidades>";
-            foreach (string[] e in Entities.Take(entities))
-                xml += "<Entidade><Nome>" + e[0] + "</Nome><Sigla>S</Sigla><CodEmpresa>" + e[1] + "</CodEmpresa><Tipo>D</Tipo><CNPJ>" + e[2]
-                    + "</CNPJ><Logradouro/><Bairro/><CEP/><CaixaPostal/><Cidade/><UF/><Telefone/><Ramal/><Fax/><Email/><URL/></Entidade>";
-            File.WriteAllText(Path.Combine(dir, "Entity.xml"), xml + "</Entidades>");
-            File.WriteAllText(Path.Combine(dir, "Participant.xml"), "<Participantes>"
-                + "<Participante><Nome>Ana Souza</Nome><Nascimento>01/02/1980</Nascimento><CPF>11122233344</CPF><NacBR>Sim</NacBR><País>Brasil</País><Passaporte/></Participante>"
-                + "<Participante><Nome>Bruno Lima</Nome><Nascimento>03/04/1985</Nascimento><CPF>55566677788</CPF><NacBR>Sim</NacBR><País>Brasil</País><Passaporte/></Participante>"
-                + "</Participantes>");
+            Ui.Registry(Entities.Take(entities).Select(e => new[] { e[0], "S", e[1], "D", e[2], "", "", "", "", "", "", "", "", "", "", "" }),
+                new[] { new[] { "Ana Souza", "01/02/1980", "11122233344", "Sim", "Brasil", "" }, new[] { "Bruno Lima", "03/04/1985", "55566677788", "Sim", "Brasil", "" } });
         }
 
         static MainForm Start(int entities = 3)

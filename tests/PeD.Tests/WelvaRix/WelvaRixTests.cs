@@ -1,7 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using WelvaRix;
@@ -16,15 +16,10 @@ namespace PeD.Tests.WelvaRix
         /// <summary>Writes the shared entity registry where the program reads it (StartupPath\XML\Entity.xml).</summary>
         static void Registry(params string[] namesAndCodes)
         {
-            var xml = new StringBuilder("<Entidades>");
+            var entities = new List<string[]>();
             for (int i = 0; i < namesAndCodes.Length; i += 2)
-                xml.Append("<Entidade><Nome>" + namesAndCodes[i] + "</Nome><Sigla>S</Sigla><CodEmpresa>" + namesAndCodes[i + 1]
-                    + "</CodEmpresa><Tipo>C</Tipo><CNPJ>1122233300018" + i + "</CNPJ><Logradouro>R</Logradouro><Bairro>B</Bairro>"
-                    + "<CEP>01000000</CEP><CaixaPostal>0</CaixaPostal><Cidade>C</Cidade><UF>SP</UF><Telefone>0</Telefone>"
-                    + "<Ramal>0</Ramal><Fax>0</Fax><Email>e</Email><URL>u</URL></Entidade>");
-            string dir = Path.Combine(Application.StartupPath, "XML");
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "Entity.xml"), xml + "</Entidades>");
+                entities.Add(new[] { namesAndCodes[i], "S", namesAndCodes[i + 1], "C", "1122233300018" + i, "R", "B", "01000000", "0", "C", "SP", "0", "0", "0", "e", "u" });
+            Ui.Registry(entities, null);
         }
 
         /// <summary>Picks a registry row and a type, types the costs ("RH", "1000", ...) and clicks Add.</summary>
