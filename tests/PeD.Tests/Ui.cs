@@ -94,22 +94,39 @@ namespace PeD.Tests
         {
             var shown = new List<string>();
             var pending = new Queue<object>(answers);
-            var done = new HashSet<Form>();
+            var answered = new Dictionary<Form, object>();
+            Form seen = null;
+            int ticks = 0;
             Exception failure = null;
             var timer = new Timer { Interval = 40 };
             timer.Tick += (s, e) =>
             {
                 Form modal = null;
                 foreach (Form open in Application.OpenForms)
-                    if (open.Modal && open.Visible && !done.Contains(open))
+                    if (open.Modal && open.Visible)
                         modal = open;
                 if (modal == null)
                     return;
-                done.Add(modal);
-                object answer = pending.Count > 0 ? pending.Dequeue() : null;
+                bool again = answered.ContainsKey(modal);
+                if (!again)
+                {
+                    // A window is answered on the tick after it shows, once its own loop runs.
+                    if (modal != seen)
+                    {
+                        seen = modal;
+                        return;
+                    }
+                    answered[modal] = pending.Count > 0 ? pending.Dequeue() : null;
+                    ticks = 0;
+                }
+                // A message box or file dialog still open a second after its answer is answered again.
+                else if (++ticks < 25 || answered[modal] is Action<Form>)
+                    return;
+                else
+                    ticks = 0;
                 try
                 {
-                    Respond(modal, answer, shown);
+                    Respond(modal, answered[modal], again ? new List<string>() : shown);
                 }
                 catch (Exception ex)
                 {
