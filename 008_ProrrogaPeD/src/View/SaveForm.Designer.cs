@@ -283,6 +283,8 @@ namespace ProrrogaPeD.View
         private void internalCodeMaskedTextBox_TextChanged(object sender, EventArgs e)
         {
             newDefaultSv.InternalCode = internalCodeMaskedTextBox.Text;
+            if (aneelCheckBox.Checked)
+                nameFileTextBox.Text = XmlNameSave.CreatNameANEEL(newDefaultSv);
         }
 
        
@@ -290,6 +292,8 @@ namespace ProrrogaPeD.View
         private void versionMaskedTextBox_TextChanged(object sender, EventArgs e)
         {
             newDefaultSv.Version = versionMaskedTextBox.Text;
+            if (aneelCheckBox.Checked)
+                nameFileTextBox.Text = XmlNameSave.CreatNameANEEL(newDefaultSv);
         }
         #endregion
 

@@ -39,9 +39,8 @@ namespace WelvaRix
         {
             if ( aneelCheckBox.Checked )
             {
-                // The name is generated once, when the box is ticked; later edits to version or
-                // internal code update the declaration but not this text until the box is toggled
-                // again.
+                // The name is generated when the box is ticked; later edits to version or
+                // internal code rebuild it through the TextChanged handlers.
                 nameFileTextBox.Text = XmlNameSave.CreatNameANEEL( newDefaultSv );
                 nameFileTextBox.ReadOnly = true;
                 versionMaskedTextBox.Enabled = true;
@@ -61,11 +60,15 @@ namespace WelvaRix
         private void internalCodeMaskedTextBox_TextChanged( object sender, EventArgs e )
         {
             newDefaultSv.InternalCode = internalCodeMaskedTextBox.Text;
+            if ( aneelCheckBox.Checked )
+                nameFileTextBox.Text = XmlNameSave.CreatNameANEEL( newDefaultSv );
         }
 
         private void versionMaskedTextBox_TextChanged( object sender, EventArgs e )
         {
             newDefaultSv.Version = versionMaskedTextBox.Text;
+            if ( aneelCheckBox.Checked )
+                nameFileTextBox.Text = XmlNameSave.CreatNameANEEL( newDefaultSv );
         }
 
         private void cancelButton_Click( object sender, EventArgs e )

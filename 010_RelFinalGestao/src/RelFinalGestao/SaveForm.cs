@@ -268,10 +268,14 @@ namespace RelFinalGestao
         private void internalCodeMaskedTextBox_TextChanged(object sender, EventArgs e)
         {
             newDefaultSv.InternalCode = internalCodeMaskedTextBox.Text;
+            if (aneelCheckBox.Checked)
+                nameFileTextBox.Text = XmlNameSave.CreatNameANEEL(newDefaultSv);
         }
         private void versionMaskedTextBox_TextChanged(object sender, EventArgs e)
         {
             newDefaultSv.Version = versionMaskedTextBox.Text;
+            if (aneelCheckBox.Checked)
+                nameFileTextBox.Text = XmlNameSave.CreatNameANEEL(newDefaultSv);
         }
         //Botão cancel-fecha Form
         private void cancelButton_Click(object sender, EventArgs e)

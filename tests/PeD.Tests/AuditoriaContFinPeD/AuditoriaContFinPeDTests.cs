@@ -216,6 +216,8 @@ namespace PeD.Tests.AuditoriaContFinPeD
             Ui.Click(form, "saveToolStripButton");
             SaveForm dialog = Application.OpenForms.OfType<SaveForm>().Single();
             Ui.Get<CheckBox>(dialog, "aneelCheckBox").Checked = true;
+            Ui.Get<MaskedTextBox>(dialog, "internalCodeMaskedTextBox").Text = "0005";
+            Ui.Get<MaskedTextBox>(dialog, "versionMaskedTextBox").Text = "02";
             string path = Path.Combine(folder, Ui.Get<TextBox>(dialog, "nameFileTextBox").Text + ".xml");
             using (var replace = new Timer { Interval = 40 })
             {
@@ -250,7 +252,7 @@ namespace PeD.Tests.AuditoriaContFinPeD
             AddPartnerCosts(form, 0, 0, "40,00");
 
             string path = Save(form, folder);
-            Assert.Equal("APLPED1234_RELATORIOAUDITORIAPED_0000_S00.xml", Path.GetFileName(path));
+            Assert.Equal("APLPED1234_RELATORIOAUDITORIAPED_0005_S02.xml", Path.GetFileName(path));
             Assert.Equal("1.234,50", Ui.Get<TextBox>(form, "CustoTotal").Text);
             var xml = new XmlDocument();
             xml.Load(path);

@@ -201,7 +201,7 @@ namespace PeD.Tests.ManagementProject
             MainForm form = Project();
             string name = SaveAs(form, folder);
 
-            Assert.Equal("APLPED1234_RELATORIOFINALGESTAO_0005_S02", name);
+            Assert.Equal("APLPED1234_PROJETOGESTAOPED_0005_S02", name);
             var xml = new XmlDocument();
             xml.Load(Path.Combine(folder, name + ".xml"));
             Assert.Equal("1234", xml.DocumentElement.GetAttribute("CodigoEmpresa"));

@@ -62,9 +62,6 @@ namespace PeD.Tests.PedProgram
                 Ui.Get<CheckBox>(dialog, "aneelCheckBox").Checked = true;
                 Ui.Get<MaskedTextBox>(dialog, "internalCodeMaskedTextBox").Text = "0005";
                 Ui.Get<MaskedTextBox>(dialog, "versionMaskedTextBox").Text = "02";
-                // The name is made when the box is ticked, so it is ticked again after the codes are typed.
-                Ui.Get<CheckBox>(dialog, "aneelCheckBox").Checked = false;
-                Ui.Get<CheckBox>(dialog, "aneelCheckBox").Checked = true;
                 path = Path.Combine(folder, Ui.Get<TextBox>(dialog, "nameFileTextBox").Text + ".xml");
                 Ui.Answer(() => Ui.Click(dialog, "saveButton"), path);
             }));

@@ -78,10 +78,12 @@ namespace PeD.Tests.ProrrogaPeD
             Ui.Answer(() => Ui.Click(form, "saveAsToolStripButton"), (Action<Form>)(dialog =>
             {
                 Ui.Get<CheckBox>(dialog, "aneelCheckBox").Checked = true;
+                Ui.Get<MaskedTextBox>(dialog, "internalCodeMaskedTextBox").Text = "0005";
+                Ui.Get<MaskedTextBox>(dialog, "versionMaskedTextBox").Text = "02";
                 proposed = Ui.Get<TextBox>(dialog, "nameFileTextBox").Text;
                 Ui.Answer(() => Ui.Click(dialog, "saveButton"), Path.Combine(folder, proposed));
             }));
-            Assert.Equal("1234_00_0000_PRORROGAEXECUCAOPROJETO.xml", proposed);
+            Assert.Equal("1234_02_0005_PRORROGAEXECUCAOPROJETO.xml", proposed);
 
             var xml = new XmlDocument();
             xml.Load(Path.Combine(folder, proposed));

@@ -158,12 +158,10 @@ namespace PeD.Tests.RelFinalGestao
             string name = null;
             Click(form, "saveToolStripButton", (Action<Form>)(dialog =>
             {
-                // The name is built when the box is ticked: tick it, type the codes, tick it again.
+                // The name box follows the codes typed after the box is ticked.
                 Ui.Get<CheckBox>(dialog, "aneelCheckBox").Checked = true;
                 Ui.Get<MaskedTextBox>(dialog, "internalCodeMaskedTextBox").Text = "0005";
                 Ui.Get<MaskedTextBox>(dialog, "versionMaskedTextBox").Text = "02";
-                Ui.Get<CheckBox>(dialog, "aneelCheckBox").Checked = false;
-                Ui.Get<CheckBox>(dialog, "aneelCheckBox").Checked = true;
                 name = Ui.Get<TextBox>(dialog, "nameFileTextBox").Text;
                 Ui.Answer(() => Ui.Click(dialog, "saveButton"), Path.Combine(folder, name + ".xml"));
             }));

@@ -129,9 +129,6 @@ namespace PeD.Tests.WelvaRix
                 aneel.Checked = true;
                 Ui.Get<MaskedTextBox>(dialog, "internalCodeMaskedTextBox").Text = "0005";
                 Ui.Get<MaskedTextBox>(dialog, "versionMaskedTextBox").Text = "02";
-                // The dialog builds the name when the box is ticked, so it is ticked again after the codes.
-                aneel.Checked = false;
-                aneel.Checked = true;
                 name = Ui.Get<TextBox>(dialog, "nameFileTextBox").Text;
                 Ui.Answer(() => Ui.Click(dialog, "saveButton"), Path.Combine(folder, name + ".xml"));
             }));

@@ -284,6 +284,8 @@ namespace AuditoriaContFinPeD.View
         private void internalCodeMaskedTextBox_TextChanged(object sender, EventArgs e)
         {
             newDefaultSv.InternalCode = internalCodeMaskedTextBox.Text;
+            if (aneelCheckBox.Checked)
+                nameFileTextBox.Text = XmlNameSave.CreatNameANEEL(newDefaultSv);
         }
 
        
@@ -291,6 +293,8 @@ namespace AuditoriaContFinPeD.View
         private void versionMaskedTextBox_TextChanged(object sender, EventArgs e)
         {
             newDefaultSv.Version = versionMaskedTextBox.Text;
+            if (aneelCheckBox.Checked)
+                nameFileTextBox.Text = XmlNameSave.CreatNameANEEL(newDefaultSv);
         }
         #endregion
 

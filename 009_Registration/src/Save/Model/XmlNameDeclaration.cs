@@ -3,7 +3,7 @@ using System;
 namespace Save.Model
 {
     /// <summary>
-    /// Parts of the saved file name; ProjectType is not used by CreatNameANEEL.
+    /// Parts of the saved file name; ProjectType is read by ManagementProject's CreatNameANEEL only.
     /// </summary>
     class XmlNameDeclaration
     {

@@ -19,7 +19,7 @@ namespace ManagementProject.Control
         /// </summary>
         public static String CreatNameANEEL(XmlNameDeclaration newDefaultModel)
         {
-            String name = "APLPED" + newDefaultModel.EntityCode + "_" + RelFinalGestao.Properties.Datas.XmlDefault.XmlTypeValue + 
+            String name = "APLPED" + newDefaultModel.EntityCode + "_" + newDefaultModel.ProjectType + 
                 "_" + newDefaultModel.InternalCode + "_S" + newDefaultModel.Version;
             return name;
         }

@@ -3,8 +3,8 @@ using System;
 namespace Save.Model
 {
     /// <summary>
-    /// Holds the parts used to build the report file name; the project type is kept but not used by
-    /// the name builder.
+    /// Holds the parts used to build the report file name; the project type is read by
+    /// ManagementProject.Control.XmlNameSave.
     /// </summary>
     class XmlNameDeclaration
     {
