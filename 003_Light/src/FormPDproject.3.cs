@@ -41,9 +41,8 @@ namespace Light {
             // end of a completed load. The file is parsed a second time below by name through
             // XmlDocument.Load, not through this stream.
             if ((myStream = load.OpenFile()) != null && load.FileName != "") {
-                // The load body runs only when ModifyFLAG is false. When it is true, this click
-                // either opens FormSave or ends without changing the form, because the load sits
-                // in the else branch.
+                // When ModifyFLAG is true, the user is asked first: Yes opens FormSave, Cancel
+                // keeps the current project, and No goes on to load the chosen file.
                 if (ModifyFLAG) {
                     DialogResult fileOption = MessageBox.Show("Deseja salvar as modificações feitas?",
                                                                          "Aviso", MessageBoxButtons.YesNoCancel,
@@ -56,7 +55,9 @@ namespace Light {
                         formSave.Show();
                         return;
                     }
-                } else {
+                    if (fileOption == DialogResult.Cancel) return;
+                }
+                {
                     // LoadFLAG set to 1 marks that the form is being filled from a file, as
                     // opposed to being edited by the user. It is switched to -1 once every control
                     // has been filled.

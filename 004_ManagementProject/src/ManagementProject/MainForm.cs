@@ -110,8 +110,7 @@ namespace ManagementProject
             // holds the code, "Entidade_<code>" when the registry has no such row.
             foreach (Entity entity in entities)
             {
-                if (entityDataGridView.Rows.Count != 0)
-                    entity.EntityName = "Entidade_" + entity.EntityCode;
+                entity.EntityName = "Entidade_" + entity.EntityCode;
                 foreach (DataGridViewRow row in entityDataGridView.Rows)
                 {
                     if (entity.EntityCode == row.Cells[2].Value.ToString())

@@ -243,8 +243,12 @@ namespace PeD.Tests.Light
             Ui.Answer(() => Ui.Click(save, "saveButton"), file);
             Assert.True(Ui.Close(form, DialogResult.No));
 
+            // With unsaved changes Abrir asks first: Cancelar keeps the edited project, Não loads the file.
             FormPDproject opened = Start();
-            Ui.Answer(() => Ui.Click(opened, "openProjectToolStripButton"), file);
+            Get<TextBox>(opened, "titleTextBox").Text = "Alterado";
+            Ui.Answer(() => Ui.Click(opened, "openProjectToolStripButton"), file, DialogResult.Cancel);
+            Assert.Equal("Alterado", Get<TextBox>(opened, "titleTextBox").Text);
+            Ui.Answer(() => Ui.Click(opened, "openProjectToolStripButton"), file, DialogResult.No);
             Assert.Equal("Projeto Teste", Get<TextBox>(opened, "titleTextBox").Text);
             Assert.Equal("Tema novo", Get<TextBox>(opened, "themeSugestionTextBox").Text);
             Assert.Equal("Subtema novo (OU0X)", Get<ListBox>(opened, "SubthemeListBox").Items[0]);

@@ -224,6 +224,13 @@ namespace PeD.Tests.ManagementProject
             Assert.Equal(new[] { "24", "11111111111", "Cabeçalho", "100,00", "Prestação de contas" }, new[] { "periodTextBox", "cpfManagerTextBox",
                 "hhDescTextBox", "hhCostTextBox", "acDescTextBox" }.Select(box => Ui.Get<TextBox>(form, box).Text));
             Assert.True(Ui.Close(form));
+
+            // With an empty registry the opened entities are named after their codes.
+            Registry(new string[0], new string[0]);
+            form = Ui.Show(new MainForm());
+            Ui.Answer(() => Ui.Click(form, "openProjectToolStripButton"), Path.Combine(folder, name + ".xml"));
+            Assert.Equal(new[] { "Entidade_1234|1234|Proponente", "Entidade_5678|5678|Cooperada" }, Rows(form, "projectEntityDataGridView"));
+            Assert.True(Ui.Close(form));
         }
 
         [Fact]
