@@ -318,6 +318,7 @@ namespace AuditoriaContFinPeD.Control
                 if(PD_ResourcesObject.ListPD_CompanyResources[i].CodEmpresa==Codigo)
                 {
                     PD_ResourcesObject.ListPD_CompanyResources.RemoveAt(i);
+                    i--;
                 }
             }
         }
