@@ -146,9 +146,9 @@ namespace AuditoriaContFinPeD.Control
             NumericUpDown field,
             ErrorProvider errorProvider1)
         {
-            // Compares the text form of the value, so a zero with decimal places such as "0.00"
-            // does not match and passes.
-            if (field.Value.ToString() == "0")
+            // Compares the numeric value, so a zero with decimal places such as "0.00"
+            // also matches and is rejected.
+            if (field.Value == 0m)
             {
                 errorProvider1.SetError(field, "Número deve ser maior que zero !!");
                 return true;
