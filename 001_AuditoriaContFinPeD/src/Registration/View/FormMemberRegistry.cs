@@ -244,8 +244,15 @@ namespace Registration.View
                 }
                 catch (XmlException e)
                 {
-                    // Only XmlException is caught here; I/O and access errors still propagate to
-                    // the caller.
+                    // XML, I/O and access errors are reported to the user and leave FlagChanged set.
+                    MessageBox.Show(Data.XMLSaveUnsuccesful + this.XMLPath + "\n" + e.Message);
+                }
+                catch (System.IO.IOException e)
+                {
+                    MessageBox.Show(Data.XMLSaveUnsuccesful + this.XMLPath + "\n" + e.Message);
+                }
+                catch (UnauthorizedAccessException e)
+                {
                     MessageBox.Show(Data.XMLSaveUnsuccesful + this.XMLPath + "\n" + e.Message);
                 }
             }
@@ -334,6 +341,7 @@ namespace Registration.View
             }
             this.PrepareXMLDocumentToSave();
             this.XMLDocumentMember.Save(saveFileName);
+            this.FlagChanged = false;
             MessageBox.Show(Data.XMLSaveSuccesful);
         }
 
@@ -383,9 +391,7 @@ namespace Registration.View
             }
 
             this.XMLDocumentMember.AppendChild(XMLRootMember);
-            // This flag is cleared before the document is written, so a failing Save call still
-            // leaves the flag false.
-            this.FlagChanged = false;
+            // The flag is cleared by the callers only after the document has been written.
         }
 
         /// <summary>
@@ -475,14 +481,12 @@ namespace Registration.View
                 openXMLRead.CheckFileExists = true;
                 openXMLRead.CheckPathExists = true;
                 openXMLRead.Multiselect = false;
-                // The table is replaced before the dialog opens, so cancelling the dialog leaves
-                // the grid bound to the old table while DataTableMembers now points to an empty
-                // one.
-                this.DataTableMembers = new DataTable(Data.DataTableMemberName);
-                PopulateDataTableMembers();
-
+                // The table is replaced only after the dialog returns OK, so cancelling the
+                // dialog keeps the current table.
                 if (openXMLRead.ShowDialog() == DialogResult.OK)
                 {
+                    this.DataTableMembers = new DataTable(Data.DataTableMemberName);
+                    PopulateDataTableMembers();
                     string fileName = openXMLRead.FileName;
                     LoadXML(fileName);
 
