@@ -319,7 +319,8 @@ namespace Light
 
         /// <summary>
         /// Writes the whole table to XMLPath, and only when a path was given at construction. Only
-        /// XmlException is caught here. If saving fails, FlagChanged stays true, so closing the
+        /// XmlException, IOException and UnauthorizedAccessException are caught here. If saving
+        /// fails, FlagChanged stays true, so closing the
         /// form still prompts.
         /// </summary>
         private void AutomaticSave()
@@ -334,6 +335,14 @@ namespace Light
                     FlagChanged = false;
                 }
                 catch (XmlException ex)
+                {
+                    MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + ex.Message);
+                }
+                catch (IOException ex)
+                {
+                    MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + ex.Message);
+                }
+                catch (UnauthorizedAccessException ex)
                 {
                     MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + ex.Message);
                 }
@@ -369,6 +378,8 @@ namespace Light
             PopulateDataTableEntities();
 
             dataGridViewEntity.DataSource = DataTableEntities;
+            // The new list is not written over the file the form was started with.
+            XMLPath = null;
         }
 
         private void ButtonRemoveEntity_Click(object sender, System.EventArgs e)
@@ -396,9 +407,9 @@ namespace Light
 
         private void dataGridViewEntity_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            // Any cell click counts as a selection. With MultiSelect off and full-row selection
-            // on, SelectedRows then has exactly one row.
-            ButtonModifyEntity.Enabled = true;
+            // A click on a cell selects its full row, as MultiSelect is off and full-row selection
+            // on; a click on a header selects none, so Modify is enabled only with a selected row.
+            ButtonModifyEntity.Enabled = dataGridViewEntity.SelectedRows.Count > 0;
             ButtonRemoveEntity.Enabled = true;
         }
 
@@ -433,12 +444,6 @@ namespace Light
                     }
                 }
 
-                // The table is replaced before the dialog opens. If the user cancels the dialog,
-                // the grid ends up empty.
-                DataTableEntities = new DataTable(Data.DataTableEntitiesNameString);
-
-                PopulateDataTableEntities();
-
                 //Creates the dialog to the user select the XML file
                 OpenFileDialog OpenEntityRegistry = new OpenFileDialog();
                 OpenEntityRegistry.Filter = Data.OpenFileDialogFilterString;
@@ -450,9 +455,15 @@ namespace Light
                 if (OpenEntityRegistry.ShowDialog() == DialogResult.OK)
                 {
                     String XMLFilePath = OpenEntityRegistry.FileName;
-                    // The opened file's path is not stored in XMLPath, so automatic saving stays
-                    // off for it.
+                    // The table is replaced only after a file is chosen, so cancelling the dialog
+                    // keeps the current grid.
+                    DataTableEntities = new DataTable(Data.DataTableEntitiesNameString);
+
+                    PopulateDataTableEntities();
+                    // XMLPath is cleared and the opened file's path is not stored in it, so
+                    // automatic saving stays off for it.
                     LoadXML(XMLFilePath);
+                    XMLPath = null;
                 }
 
                 dataGridViewEntity.DataSource = DataTableEntities;
@@ -594,8 +605,7 @@ namespace Light
                                                             break;
 
                                     // Any other element name aborts the load. This exception is
-                                    // not caught in this method, and rows added before it stay in
-                                    // the table.
+                                    // shown below, and rows added before it stay in the table.
                                     default:              throw new XmlException(Data.XMLElementExceptionString);
                                 }
                             }
@@ -634,6 +644,10 @@ namespace Light
                 MessageBox.Show(e.Message);
             }
             catch (InvalidOperationException e)
+            {
+                MessageBox.Show(e.Message);
+            }
+            catch (XmlException e)
             {
                 MessageBox.Show(e.Message);
             }
