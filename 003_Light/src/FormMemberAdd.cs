@@ -197,6 +197,7 @@ namespace Light
       this.MTextBoxId.Name = "MTextBoxId";
       this.MTextBoxId.Size = new System.Drawing.Size(100, 20);
       this.MTextBoxId.TabIndex = 2;
+      this.MTextBoxId.TextChanged += new System.EventHandler(this.MTextBoxId_TextChanged);
       // 
       // MTextBoxBirthdate
       // 
@@ -206,6 +207,7 @@ namespace Light
       this.MTextBoxBirthdate.Size = new System.Drawing.Size(100, 20);
       this.MTextBoxBirthdate.TabIndex = 1;
       this.MTextBoxBirthdate.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.MTextBoxBirthdate_MaskInputRejected);
+      this.MTextBoxBirthdate.TextChanged += new System.EventHandler(this.MTextBoxBirthdate_TextChanged);
       // 
       // LabelId
       // 
@@ -459,6 +461,11 @@ namespace Light
     }
 
     private void MTextBoxBirthdate_TextChanged(object sender, EventArgs e)
+    {
+      this.changed = true;
+    }
+
+    private void MTextBoxId_TextChanged(object sender, EventArgs e)
     {
       this.changed = true;
     }
