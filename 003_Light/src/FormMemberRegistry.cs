@@ -25,7 +25,7 @@ namespace Light
         //Variables of importance
         private XmlDocument XMLDocumentMember;
         /// <summary>
-        /// Set true on each add, modify or remove, and cleared when the XML document is prepared or
+        /// Set true on each add, modify or remove, and cleared when the XML document is written or
         /// the list is serialized.
         /// </summary>
         private bool FlagChanged;
@@ -61,7 +61,7 @@ namespace Light
         }
         /// <summary>
         /// Opens the form with the list loaded from path, and autosave writes back to that same
-        /// file.
+        /// file until New or Open is chosen.
         /// </summary>
         public FormMemberRegistry(string path)
         {
@@ -131,8 +131,9 @@ namespace Light
 
         private void DataGridViewMembers_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Any cell click enables both buttons, because a click selects a full row.
-            this.ButtonModifyMember.Enabled = true;
+            // A cell click enables Remove, and Modify only while a row is selected, because a
+            // click on a header selects none.
+            this.ButtonModifyMember.Enabled = this.DataGridViewMembers.SelectedRows.Count > 0;
             this.ButtonRemoveMember.Enabled = true;
         }
 
@@ -193,7 +194,7 @@ namespace Light
         //AutomaticSave, ButtonSaveXML and PrepareXMLDocument
         private void AutomaticSave()
         {
-            // XMLPath is set only by the path constructor. Without it, autosave does nothing and
+            // XMLPath is set only by the path constructor and cleared by New and Open. Without it, autosave does nothing and
             // FlagChanged stays true until a manual save.
             if (XMLPath != null)
             {
@@ -201,12 +202,19 @@ namespace Light
                 {
                     this.PrepareXMLDocumentToSave();
                     XMLDocumentMember.Save(XMLPath);
-                    // FlagChanged has already been cleared in PrepareXMLDocumentToSave. Only
-                    // XmlException is shown to the user, and other errors from Save reach the
-                    // caller.
+                    // Cleared only after the write. XML, I/O and access errors are shown to the
+                    // user and leave FlagChanged set.
                     FlagChanged = false;
                 }
                 catch (XmlException exc)
+                {
+                    MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + exc.Message);
+                }
+                catch (IOException exc)
+                {
+                    MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + exc.Message);
+                }
+                catch (UnauthorizedAccessException exc)
                 {
                     MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + exc.Message);
                 }
@@ -244,6 +252,7 @@ namespace Light
                 DataTableMembers = new DataTable(Data.DataTableMemberName);
                 PopulateDataTableMembers();
                 DataGridViewMembers.DataSource = DataTableMembers;
+                XMLPath = null;
             }
         }
 
@@ -291,6 +300,7 @@ namespace Light
             else FileName = XMLPath;
             PrepareXMLDocumentToSave();
             XMLDocumentMember.Save(FileName);
+            FlagChanged = false;
             MessageBox.Show(Data.XMLSaveSuccesful);
         }
 
@@ -353,7 +363,6 @@ namespace Light
             //Append root node to parent node
             XMLDocumentMember.AppendChild(XMLRootNode);
             //Well, done.
-            FlagChanged = false;
             return;
         }
 
@@ -433,12 +442,14 @@ namespace Light
                 OFD.CheckFileExists = true;
                 OFD.CheckPathExists = true;
                 OFD.Multiselect = false;
-                DataTableMembers = new DataTable(Data.DataTableMemberName);
-                PopulateDataTableMembers();
                 if (OFD.ShowDialog() == DialogResult.OK)
                 {
+                    DataTableMembers = new DataTable(Data.DataTableMemberName);
+                    PopulateDataTableMembers();
                     string XMLFile = OFD.FileName;
                     LoadXML(XMLFile);
+                    // Automatic saving stays off for the opened file.
+                    XMLPath = null;
                     // The field now points to a new DataTable, so the grid must be rebound to show
                     // the loaded rows.
                     DataGridViewMembers.DataSource = DataTableMembers;
@@ -549,6 +560,10 @@ namespace Light
             catch (InvalidOperationException exc3)
             {
                 MessageBox.Show(exc3.Message);
+            }
+            catch (XmlException exc4)
+            {
+                MessageBox.Show(exc4.Message);
             }
             if (xmlTReader != null)
             {
