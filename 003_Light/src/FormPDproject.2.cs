@@ -57,6 +57,7 @@ namespace Light
                 newBaseAspects.SubThemes.Clear();
                 subthemeCodeComboBox.Items.Clear();
                 SubthemeListBox.Items.Clear();
+                subthemeCodeComboBox.Enabled = true;
             }
 
             // Get2Code extracts the code from the combo text, which uses the "text (code)" form
@@ -321,7 +322,7 @@ namespace Light
             subthemeSugestionTextBox.Enabled = false;
             subthemeSugestionTextBox.Clear();
             subthemeSugestionTextBox.BackColor = Color.LightGray;
-            AddSubthemeButton.Enabled = true;
+            AddSubthemeButton.Enabled = subthemeCodeComboBox.SelectedIndex != -1;
         }
 
         private void productTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
