@@ -230,8 +230,8 @@ namespace Light
         }
 
         /// <summary>
-        /// Starts a blank project. The save form is shown modeless, so the reset below runs at
-        /// once, and choosing Cancel resets as well.
+        /// Starts a blank project. The save form is shown modally, so the reset below runs only
+        /// after it closes, and choosing Cancel keeps the current project.
         /// </summary>
         private void newProjectToolStripButton_Click(object sender, EventArgs e)
         {
@@ -246,7 +246,11 @@ namespace Light
                 {
                     // Save project completely
                     FormSave saveProject = new FormSave(newBaseAspects, newTeam, newResources);
-                    saveProject.Show();
+                    saveProject.ShowDialog();
+                }
+                else if (Result1 == DialogResult.Cancel)
+                {
+                    return;
                 }
             }
 
