@@ -167,6 +167,7 @@ namespace Light
 
         private void removeResourceParticipantButton_Click(object sender, EventArgs e)
         {
+            ModifyFLAG = true;
             for (int i = 0; i < newResources.ResourcesPartnerList.Count; i++)
                 if (participantDataGridView.CurrentRow.Cells[1].Value.ToString() == newResources.ResourcesPartnerList[i].CnpjPartner && participantDataGridView.CurrentRow.Cells[3].Value.ToString() == newResources.ResourcesPartnerList[i].Cnpj)
                     newResources.ResourcesPartnerList.RemoveAt(i);
