@@ -161,7 +161,10 @@ namespace Light
 
       foreach (CultureInfo culture in cultures)
       {
-        region = new RegionInfo(culture.LCID);
+        // The union of flags can also return neutral cultures, which have no region.
+        if ((culture.CultureTypes & CultureTypes.SpecificCultures) == 0)
+          continue;
+        region = new RegionInfo(culture.Name);
         if (!(CultureList.Contains(region.DisplayName)))
         {
           CultureList.Add(region.DisplayName);
