@@ -12,8 +12,8 @@ namespace Light
     class ResourceController
     {
         /// <summary>
-        /// Shared across every text box using ValidateResource, so typing in one box affects the
-        /// count seen by another.
+        /// Shared across every text box using ValidateResource; it is recomputed from the text of
+        /// the box on each key.
         /// </summary>
         private static int var = 0;
 
@@ -55,14 +55,13 @@ namespace Light
                 var = 0;
             }
 
-            // Counts keys pressed since a comma appeared, including the comma key's successor
-            // presses and backspaces.
+            // Counts the comma and the characters after it in the text before this key.
             if (comma)
             {
-                var++;
+                var = tb.Length - tb.IndexOf(',');
             }
 
-            // On the third key after the comma is present, MaxLength is fixed at the current
+            // Once two characters follow the comma, MaxLength is fixed at the current
             // length: for "12," then "3" then "4" the box holds "12,34" when the third press
             // arrives, capping it at two decimals.
             if (var == 3)
@@ -74,20 +73,21 @@ namespace Light
 
         /// <summary>
         /// On leaving the box, rewrites the amount with thousands grouping and two decimals, e.g.
-        /// "1234,5" becomes "1.234,50" under a culture using comma decimals. Empty text is left as
-        /// is; the parse uses the current culture and throws on text it cannot read.
+        /// "1234,5" becomes "1.234,50" under a culture using comma decimals. Empty text, and text
+        /// that the current culture cannot read, is left as is.
         /// </summary>
         public static void LeaveResource(TextBox resourceTextBox)
         {
             string resource = resourceTextBox.Text;
+            double value;
 
-            if (resource == "")
+            if (resource == "" || !double.TryParse(resource, out value))
             {
                 return;
             }
             else
             {
-                resourceTextBox.Text = (string.Format("{0:0,0.00}", Convert.ToDouble(resource)));
+                resourceTextBox.Text = (string.Format("{0:0,0.00}", value));
             }
         }
 
