@@ -324,7 +324,7 @@ namespace Light
 
                                         }
                                         // Exec
-                                        else if (node3.Name == XmlResource.ExecDesRec)
+                                        else if (node3.Name == XmlResource.ExecDesRec && node3.HasChildNodes)
                                         {
                                             // The executor's PartnerCode is taken from the
                                             // EntityCode read so far. This relies on EntCode
@@ -365,6 +365,12 @@ namespace Light
                                         }
                                         else if (node3.Name == XmlResource.ExecDesRec)
                                         {
+                                            ResourceExec partnerExec = new ResourceExec("", "", "",
+                                                                                    "", "", "",
+                                                                                    "", "", "",
+                                                                                    "", "");
+                                            partnerExec.CnpjPartner = newResourceExec.CnpjPartner;
+                                            newResourceExec = partnerExec;
 
                                             ReadExec(node3, newResourceExec, resourceObject, entityDataGridView, entities);
                                             
