@@ -136,9 +136,9 @@ namespace Light
 
         public static Boolean PD_Validation_ValidateNumericUpDown(NumericUpDown field, ErrorProvider errorProvider1)
         {
-            // Compares text, so a decimal value such as 0.00 formats as "0.00" and is not caught;
+            // Compares the numeric value, so a decimal value such as 0.00 is caught too;
             // negatives pass.
-            if (field.Value.ToString() == "0")
+            if (field.Value == 0)
             {
                 errorProvider1.SetError(field, "Número deve ser maior que zero !!");
                 return true;
@@ -183,8 +183,9 @@ namespace Light
             }
             catch (FormatException)
             {
-                // Unparseable parts count as valid and leave no error.
-                return false;
+                // Unparseable parts count as invalid and show the error.
+                errorProvider1.SetError(Data, "Dia ou mês inválido!");
+                return true;
 
             }
 
