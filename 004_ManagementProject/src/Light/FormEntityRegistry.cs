@@ -173,13 +173,14 @@ namespace Light
             {
                 try {
                     PrepareXMLDocumentToSave();
-                    // Only XmlException is caught here. Any other failure, such as a file access
-                    // error, propagates and leaves FlagChanged set.
+                    // XML, I/O and access errors are reported here and leave FlagChanged set.
                     XMLDocumentEntity.Save(XMLPath);
 
                     FlagChanged = false; // Como acabou de salvar nao ha mudanca no XML
                 } 
                 catch (XmlException e) { MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + e.Message); }
+                catch (System.IO.IOException e) { MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + e.Message); }
+                catch (UnauthorizedAccessException e) { MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + e.Message); }
             }
         }
         #endregion
@@ -307,11 +308,8 @@ namespace Light
                         == DialogResult.No) { return; }
                 }
 
-                // The table is replaced before the dialog opens. Cancelling the file dialog
-                // therefore still leaves an empty grid once it is rebound.
-                DataTableEntities = new DataTable(Data.DataTableEntitiesNameString);
-                PopulateDataTableEntities();
-
+                // The table is replaced only after a file is chosen, so cancelling the file
+                // dialog keeps the current grid.
                 OpenFileDialog OpenFileDialog = new OpenFileDialog();
                 OpenFileDialog.Filter = Data.OpenFileDialogFilterString;
                 OpenFileDialog.Title = Data.OpenFileDialogTitleString;
@@ -321,10 +319,14 @@ namespace Light
                 if (OpenFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     String XMLFile = OpenFileDialog.FileName;
+                    DataTableEntities = new DataTable(Data.DataTableEntitiesNameString);
+                    PopulateDataTableEntities();
                     LoadXML(XMLFile);
-                }
+                    // Automatic saving stays off for the opened file.
+                    XMLPath = null;
 
-                dataGridViewEntity.DataSource = DataTableEntities;
+                    dataGridViewEntity.DataSource = DataTableEntities;
+                }
             }
             catch (ConstraintException CEx) { throw CEx; }
             catch (InvalidCastException ICEx) { throw ICEx; }
@@ -410,9 +412,8 @@ namespace Light
                                     case "Email": { entity.Email = XMLElement.InnerText; break; }
                                     case "URL": { entity.HomePage = XMLElement.InnerText; break; }
                                     // Any unexpected element name aborts the load with an
-                                    // XmlException. That exception is not caught below, so rows
-                                    // already added stay in the table and the reader is not
-                                    // closed.
+                                    // XmlException. That exception is reported below, and rows
+                                    // already added stay in the table.
                                     default: { throw new XmlException(Data.XMLElementExceptionString); }
                                 }
                             }
@@ -430,7 +431,8 @@ namespace Light
             catch (System.IO.FileNotFoundException FNFEx) { MessageBox.Show(FNFEx.Message); }
             catch (System.IO.DirectoryNotFoundException DNFEx) { MessageBox.Show(DNFEx.Message); }
             catch (InvalidOperationException IOEx) { MessageBox.Show(IOEx.Message); }
-            // The reader is closed only on normal completion or on one of the three caught
+            catch (XmlException XEx) { MessageBox.Show(XEx.Message); }
+            // The reader is closed only on normal completion or on one of the caught
             // exceptions.
             if (XMLTextReader != null) { XMLTextReader.Close(); }
         }
