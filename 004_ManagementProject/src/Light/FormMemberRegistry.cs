@@ -272,6 +272,7 @@ namespace Light
             }
             PrepareXMLDocumentToSave();
             XMLDocumentMember.Save(fileName);
+            FlagChanged = false;
 
             MessageBox.Show(Data.XMLSaveSuccesful);
         }
@@ -319,8 +320,7 @@ namespace Light
             }
 
             XMLDocumentMember.AppendChild(rootNode);
-            // The flag is cleared here, before the document is written to disk.
-            FlagChanged = false;
+            // The flag is cleared by the caller once the document has been written to disk.
         }
 
         //Method for XML Serializator
@@ -404,15 +404,16 @@ namespace Light
                 openFileDialog.CheckFileExists = true;
                 openFileDialog.CheckPathExists = true;
                 openFileDialog.Multiselect = false;
-                // The table is replaced before the dialog is shown. On Cancel, the grid stays
-                // bound to the previous table while DataTableMembers points to the new empty one.
-                this.DataTableMembers = new DataTable(Data.DataTableMemberName);
-
-                PopulateDataTableMembers();
-
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
+                    // The table is replaced only after a file is chosen, so Cancel keeps the
+                    // current table bound to the grid.
+                    this.DataTableMembers = new DataTable(Data.DataTableMemberName);
+
+                    PopulateDataTableMembers();
+
                     string XMLFile = openFileDialog.FileName;
+                    XMLPath = null;
                     LoadXML(XMLFile);
                     this.DataGridViewMembers.DataSource = this.DataTableMembers;
                     this.DataGridViewMembers.Refresh();
