@@ -104,8 +104,11 @@ namespace Light
             CultureInfo[] getCount = CultureInfo.GetCultures(CultureTypes.SpecificCultures | CultureTypes.InstalledWin32Cultures);
             foreach (CultureInfo countryName in getCount)
             {
-                // The region is built from each culture's LCID.
-                RegionInfo Country = new RegionInfo(countryName.LCID);
+                // The union of flags can also return neutral cultures, which have no region.
+                if ((countryName.CultureTypes & CultureTypes.SpecificCultures) == 0)
+                    continue;
+                // The region is built from each culture's name.
+                RegionInfo Country = new RegionInfo(countryName.Name);
                 if (!countryList.Contains(Country.DisplayName))
                     countryList.Add(Country.DisplayName);
             }
