@@ -10,12 +10,11 @@ namespace ManagementProject.Control
     {
         // Control event for KeyPress in Textbox Resource
         // Charachters that can be written in field Resource
-        // Keys pressed after a comma are counted to limit the length of the field
+        // The comma and the characters after it are counted to limit the length of the field
         static int chars;
         /// <summary>
-        /// Lets in only digits, backspace (8) and commas. Once a comma exists the field is capped
-        /// at its current length on the third key counted after the comma. For example, "12,"
-        /// followed by two keystrokes freezes at length 4.
+        /// Lets in only digits, backspace (8) and commas. Once two characters follow the comma the
+        /// field is capped at its current length. For example, "12,34" freezes at length 5.
         /// </summary>
         public static void ValidateResource(KeyPressEventArgs e, TextBox resourceTextBox)
         {
@@ -49,14 +48,12 @@ namespace ManagementProject.Control
                     chars = 0;
                 }
 
-                // Count keys pressed after comma
+                // Count the comma and the characters after it
                 if (hasComma == true)
-                    chars++;
+                    chars = str.Length - str.IndexOf(',');
 
                 if (chars == 3)
                 {
-                    // Backspace also increments the counter, so deleting after the comma can
-                    // trigger the cap early.
                     resourceTextBox.MaxLength = resourceTextBox.Text.Length;
                 }
             }
@@ -68,10 +65,11 @@ namespace ManagementProject.Control
         public static void LeaveResource(TextBox resourceTextBox)
         {
             string str = resourceTextBox.Text;
-            if (str == "")
+            double value;
+            if (str == "" || !double.TryParse(str, out value))
                 return;
             else
-                resourceTextBox.Text = string.Format("{0:0,0.00}", Convert.ToDouble(str));
+                resourceTextBox.Text = string.Format("{0:0,0.00}", value);
         }
     }
 }
