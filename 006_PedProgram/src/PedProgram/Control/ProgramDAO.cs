@@ -66,8 +66,8 @@ namespace PedProgram.Control
                 XmlNode codEmpresa = XmlPB.CreateElement("CodEmpresa");
 
                 // Only the first character of the type is written, for example "Proponente"
-                // becomes "P". An empty EntityType makes Substring throw.
-                tipoEmpresa.InnerText = entities[i].EntityType.Substring(0, 1);
+                // becomes "P". An empty EntityType is written as an empty element.
+                tipoEmpresa.InnerText = entities[i].EntityType.Length > 0 ? entities[i].EntityType.Substring(0, 1) : string.Empty;
                 codEmpresa.InnerText = entities[i].EntityCode;
 
                 empresa.AppendChild(tipoEmpresa);
@@ -128,11 +128,8 @@ namespace PedProgram.Control
         {
             //Carrega documento XML
             XmlDocument XmlPB = new XmlDocument();
-            // Writing the skeleton file first and then loading it means FileName is written twice.
-            // A failure after this line leaves a file on disk that holds only the root element.
-            CreateXmlProject(FileName, ProjectDatas.EntityCode);
-            XmlPB.Load(FileName);
-
+            // The program content is built first; the skeleton file is written and loaded only
+            // once all of it has been created, so FileName is written twice only at the end.
             XmlNode PG = XmlPB.CreateElement("PD_Programa");
 
             XmlNode empresas = InsertsEntities(XmlPB, ProjectDatas.PedProgamModel.Entities);
@@ -151,6 +148,8 @@ namespace PedProgram.Control
 
             // SelectSingleNode finds the root by the same name CreateXmlProject gave it, so the
             // two must use the same constant.
+            CreateXmlProject(FileName, ProjectDatas.EntityCode);
+            XmlPB.Load(FileName);
             XmlPB.SelectSingleNode(XmlDefault.XmlPed).AppendChild(PG);
             XmlPB.Save(FileName);
         }
