@@ -46,8 +46,8 @@ namespace ProjectInterest.Control
 			XmlNode ProjectCode = XmlPB.CreateElement(XmlInterest.XmlProjectCode);
 			XmlNode ProjectInterest = XmlPB.CreateElement(XmlInterest.XmlProjectInterest);
 			// Only the first character of the interest flag is written; an empty Interesting
-			// string throws ArgumentOutOfRangeException here.
-			ProjectInterest.InnerText = InterestModels[ListCounter].Interesting.Substring(0,1);
+			// string writes an empty element.
+			ProjectInterest.InnerText = string.IsNullOrEmpty(InterestModels[ListCounter].Interesting) ? string.Empty : InterestModels[ListCounter].Interesting.Substring(0,1);
 			ProjectCode.InnerText = InterestModels[ListCounter].ProjectCode;
 			// The project element is attached before its children are filled in, so the child
 			// order stays code first, then interest.
