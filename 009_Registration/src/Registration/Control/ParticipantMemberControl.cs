@@ -117,7 +117,10 @@ namespace Registration.Control
 
             foreach (CultureInfo cultureInfo in cultureInfoList)
             {
-                regionInfo = new RegionInfo(cultureInfo.LCID);
+                // The union of flags can also return neutral cultures, which have no region.
+                if ((cultureInfo.CultureTypes & CultureTypes.SpecificCultures) == 0)
+                    continue;
+                regionInfo = new RegionInfo(cultureInfo.Name);
 
                 if (!_countryList.Contains(regionInfo.DisplayName))
                     _countryList.Add(regionInfo.DisplayName);
