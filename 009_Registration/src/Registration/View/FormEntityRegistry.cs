@@ -286,7 +286,7 @@ namespace Registration.View
         private void AutomaticSave()
         {
             // Saves only when the form was built with a file path; otherwise changes wait for an
-            // explicit save. Only XmlException is caught and shown. Other I/O errors propagate.
+            // explicit save. XML, I/O and access errors are caught and shown.
             if (this.XMLPath != null)
             {
                 try
@@ -298,6 +298,14 @@ namespace Registration.View
                     this.FlagChanged = false;
                 }
                 catch (XmlException e)
+                {
+                    MessageBox.Show(Register.Data.XMLSaveUnsuccesful + this.XMLPath + "\n" + e.Message);
+                }
+                catch (System.IO.IOException e)
+                {
+                    MessageBox.Show(Register.Data.XMLSaveUnsuccesful + this.XMLPath + "\n" + e.Message);
+                }
+                catch (UnauthorizedAccessException e)
                 {
                     MessageBox.Show(Register.Data.XMLSaveUnsuccesful + this.XMLPath + "\n" + e.Message);
                 }
@@ -341,11 +349,12 @@ namespace Registration.View
                 }
             }
 
-            // The table is replaced, not cleared, so the grid must be rebound. XMLPath is kept, so
-            // the next automatic save overwrites that file with the new, empty list.
+            // The table is replaced, not cleared, so the grid must be rebound. XMLPath is cleared,
+            // so the new list is not saved over the file the form was started with.
             DataTableEntities = new DataTable(Register.Data.DataTableEntitiesNameString);
             PopulateDataTableEntities();
             this.dataGridViewEntity.DataSource = DataTableEntities;
+            this.XMLPath = null;
         }
 
         /// <summary>
@@ -383,9 +392,9 @@ namespace Registration.View
         /// <param name="e">Parâmetros do evento.</param>
         private void dataGridViewEntity_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Any cell click enables both buttons. A click already selects a full row, because
-            // SelectionMode is FullRowSelect.
-            this.ButtonModifyEntity.Enabled = true;
+            // A cell click enables Remove, and enables Modify only while a row is selected. A
+            // click on a row already selects it fully, because SelectionMode is FullRowSelect.
+            this.ButtonModifyEntity.Enabled = this.dataGridViewEntity.SelectedRows.Count > 0;
             this.ButtonRemoveEntity.Enabled = true;
         }
 
@@ -422,11 +431,6 @@ namespace Registration.View
                     }
                 }
                 
-                // The table is emptied before the file dialog opens. Cancelling the dialog
-                // therefore leaves an empty grid, not the previous contents.
-                DataTableEntities = new DataTable(Register.Data.DataTableEntitiesNameString);
-                PopulateDataTableEntities();
-
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.Filter = Register.Data.OpenFileDialogFilterString;
                 openFileDialog.Title = Register.Data.OpenFileDialogTitleString;
@@ -434,12 +438,16 @@ namespace Registration.View
                 openFileDialog.CheckPathExists = true;
                 openFileDialog.Multiselect = false;
 
-                // On OK the file's entries are appended to the fresh table. Only the listed
-                // exception types are caught here, and each is rethrown.
+                // On OK the file's entries are put in a fresh table, so cancelling keeps the
+                // previous contents, and automatic saving stays off for the opened file. Only the
+                // listed exception types are caught here, and each is rethrown.
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     string XMLFile = openFileDialog.FileName;
+                    DataTableEntities = new DataTable(Register.Data.DataTableEntitiesNameString);
+                    PopulateDataTableEntities();
                     LoadXML(XMLFile);
+                    this.XMLPath = null;
                 }
 
                 this.dataGridViewEntity.DataSource = DataTableEntities;
@@ -597,7 +605,7 @@ namespace Registration.View
                                         break;
 
                                     // Any unexpected element name aborts the whole load with an
-                                    // XmlException, which is not caught here. Rows added before it
+                                    // XmlException, which is shown below. Rows added before it
                                     // remain in the table.
                                     default:
                                         throw new XmlException(Register.Data.XMLElementExceptionString);
@@ -622,6 +630,10 @@ namespace Registration.View
             catch (InvalidOperationException e3)
             {
                 MessageBox.Show(e3.Message);
+            }
+            catch (XmlException e4)
+            {
+                MessageBox.Show(e4.Message);
             }
 
             // Closes the reader after a load that succeeded or was handled by one of the catches
