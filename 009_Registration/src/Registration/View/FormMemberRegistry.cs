@@ -112,7 +112,8 @@ namespace Registration.View
 
         private void DataGridViewMembers_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            ButtonModifyMember.Enabled = true;
+            // A click on a header selects no row, so Modify is enabled only with one selected.
+            ButtonModifyMember.Enabled = DataGridViewMembers.SelectedRows.Count > 0;
             ButtonRemoveMember.Enabled = true;
         }
 
@@ -194,14 +195,21 @@ namespace Registration.View
                 try
                 {
                     PrepareXMLDocumentToSave();
-                    // Only XmlException is caught, so IO and access errors from Save propagate to
-                    // the caller.
+                    // XML, IO and access errors from Save are shown and leave FlagChanged set.
                     XMLDocumentMember.Save(XMLPath);
                     FlagChanged = false;
                 }
                 catch (XmlException xmle)
                 {
                     MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + xmle.Message);
+                }
+                catch (IOException ioe)
+                {
+                    MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + ioe.Message);
+                }
+                catch (UnauthorizedAccessException uae)
+                {
+                    MessageBox.Show(Data.XMLSaveUnsuccesful + XMLPath + "\n" + uae.Message);
                 }
             }
         }
@@ -229,6 +237,7 @@ namespace Registration.View
                 DataTableMembers = new DataTable(Data.DataTableMemberName);
                 PopulateDataTableMembers();
                 DataGridViewMembers.DataSource = DataTableMembers;
+                XMLPath = null;
             }
         }
 
@@ -284,6 +293,7 @@ namespace Registration.View
             // do nothing.
             PrepareXMLDocumentToSave();
             XMLDocumentMember.Save(path);
+            FlagChanged = false;
             MessageBox.Show(Data.XMLSaveSuccesful);
         }
 
@@ -328,9 +338,7 @@ namespace Registration.View
             }
 
             XMLDocumentMember.AppendChild(roots);
-            // The flag is cleared here, before the file is written, so a failed Save still leaves
-            // the form marked as saved.
-            FlagChanged = false;
+            // The flag is cleared by the callers once the file is written.
         }
 
         private void XMLSerializeFromDataTable(string FileName, DataTable memberTable, System.Text.Encoding encoding)
@@ -408,16 +416,17 @@ namespace Registration.View
                     openFile.CheckPathExists = true;
                     openFile.Multiselect = false;
 
-                    // The table is replaced before the dialog opens, so cancelling the dialog
-                    // leaves the grid bound to the old table while DataTableMembers is the new
-                    // empty one.
-                    DataTableMembers = new DataTable(Data.DataTableMemberName);
-                    PopulateDataTableMembers();
+                    // The table is replaced only after the dialog returns OK, so cancelling the
+                    // dialog leaves the current table and grid binding in place.
 
                     if (DialogResult.OK == openFile.ShowDialog())
                     {
                         string file = openFile.FileName;
+                        DataTableMembers = new DataTable(Data.DataTableMemberName);
+                        PopulateDataTableMembers();
                         LoadXML(file);
+                        // Automatic saving stays off for the opened file.
+                        XMLPath = null;
                         DataGridViewMembers.DataSource = DataTableMembers;
                         DataGridViewMembers.Refresh();
                     }
@@ -500,7 +509,7 @@ namespace Registration.View
                                         break;
                                     default:
                                         // An unknown element aborts the load with XmlException,
-                                        // which is not caught here; rows added before it stay in
+                                        // which is shown below; rows added before it stay in
                                         // the table.
                                         throw new XmlException(Data.XMLElementExceptionString);
                                 }
@@ -524,9 +533,12 @@ namespace Registration.View
             {
                 MessageBox.Show(ioe.Message);
             }
+            catch (XmlException xmle)
+            {
+                MessageBox.Show(xmle.Message);
+            }
 
-            // The reader is closed only when no uncaught exception leaves the method; an
-            // XmlException skips this.
+            // The reader is closed only when no uncaught exception leaves the method.
             if (xmlReader != null)
             {
                 xmlReader.Close();
