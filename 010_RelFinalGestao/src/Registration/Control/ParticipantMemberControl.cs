@@ -116,14 +116,16 @@ namespace Registration.Control
         public static List<string> GetCountryList()
         {
             List<string> countryList = new List<string>();
-            // Only specific cultures are asked for, because RegionInfo cannot be built from a
-            // neutral culture.
+            // Specific cultures are asked for, and neutral ones that the union also returns are
+            // skipped, because RegionInfo cannot be built from a neutral culture.
             CultureInfo[] cultures = CultureInfo.GetCultures(CultureTypes.SpecificCultures |
                                                              CultureTypes.InstalledWin32Cultures);
             RegionInfo regionInfo;
             foreach (CultureInfo culture in cultures)
             {
-                regionInfo = new RegionInfo(culture.LCID);
+                if ((culture.CultureTypes & CultureTypes.SpecificCultures) == 0)
+                    continue;
+                regionInfo = new RegionInfo(culture.Name);
                 // Several cultures share one region, such as two languages in the same country, so
                 // a name already listed is skipped.
                 if (!countryList.Contains(regionInfo.DisplayName))
