@@ -6,14 +6,14 @@ namespace WelvaRix.Control
     class ResourceEntControl
     {
         /// <summary>
-        /// Counts keys accepted after a comma; shared by every text box using this class.
+        /// Counts the comma and the characters after it; shared by every text box using this class.
         /// </summary>
         static int var = 0;
                 
         public ResourceEntControl(){}
 
         /// <summary>
-        /// Allows digits, backspace (8) and commas; after three accepted keys following a comma,
+        /// Allows digits, backspace (8) and commas; once two characters follow a comma,
         /// MaxLength freezes the current length.
         /// </summary>
         public static void ValidateResource(KeyPressEventArgs e, TextBox resourceTextBox)
@@ -45,7 +45,7 @@ namespace WelvaRix.Control
 
                 if (charCheck == true)
                 {
-                    var++;
+                    var = resourceTextBox.Text.Length - resourceTextBox.Text.IndexOf(',');
                 }
 
                 if (var == 3)
@@ -58,12 +58,13 @@ namespace WelvaRix.Control
         public static void LeaveResource(TextBox resourceTextBox)
         {
             string valor = resourceTextBox.Text;
+            double numero;
 
-            if (valor != "")
+            if (valor != "" && Double.TryParse(valor, out numero))
             {
                 // Reformats with thousands grouping and two decimals, e.g. 1234,5 becomes 1.234,50
-                // under a comma-decimal culture; non-numeric text throws FormatException.
-                resourceTextBox.Text = String.Format("{0:0,0.00}", Convert.ToDouble(valor));
+                // under a comma-decimal culture; non-numeric text is left as typed.
+                resourceTextBox.Text = String.Format("{0:0,0.00}", numero);
             }
         }
     }
