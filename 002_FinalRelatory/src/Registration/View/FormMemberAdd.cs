@@ -161,12 +161,14 @@ namespace Registration.View
             this.MTextBoxId.Name = "MTextBoxId";
             this.MTextBoxId.Size = new Size(100, 20);
             this.MTextBoxId.TabIndex = 2;
+            this.MTextBoxId.TextChanged += new EventHandler(this.MTextBoxId_TextChanged);
             this.MTextBoxBirthdate.Location = new Point(11, 0x48);
             this.MTextBoxBirthdate.Mask = "00/00/0000";
             this.MTextBoxBirthdate.Name = "MTextBoxBirthdate";
             this.MTextBoxBirthdate.Size = new Size(100, 20);
             this.MTextBoxBirthdate.TabIndex = 1;
             this.MTextBoxBirthdate.MaskInputRejected += new MaskInputRejectedEventHandler(this.MTextBoxBirthdate_MaskInputRejected);
+            this.MTextBoxBirthdate.TextChanged += new EventHandler(this.MTextBoxBirthdate_TextChanged);
             this.LabelId.AutoSize = true;
             this.LabelId.Font = new Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.LabelId.ForeColor = Color.Black;
@@ -406,6 +408,11 @@ namespace Registration.View
         }
 
         private void MTextBoxBirthdate_TextChanged(object sender, EventArgs e)
+        {
+            this.changed = true;
+        }
+
+        private void MTextBoxId_TextChanged(object sender, EventArgs e)
         {
             this.changed = true;
         }
