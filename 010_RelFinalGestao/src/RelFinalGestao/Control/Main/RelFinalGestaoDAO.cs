@@ -105,8 +105,8 @@ namespace RelFinalGestao.Control.Main {
                XmlNode Eqp = XmlPB.CreateElement("Equipe");
                CodEmp.InnerText = ProjectDatas.ManagFinalProjModel.Entities[i].EntityCode;
                // Only the first character is stored, "C" or "P", and LoadXmlFile expands it back.
-               // An empty EntityType throws ArgumentOutOfRangeException here.
-               TpEmp.InnerText = ProjectDatas.ManagFinalProjModel.Entities[i].EntityType.Substring(0, 1);
+               // An empty EntityType is written as an empty element.
+               TpEmp.InnerText = ProjectDatas.ManagFinalProjModel.Entities[i].EntityType.Length > 0 ? ProjectDatas.ManagFinalProjModel.Entities[i].EntityType.Substring(0, 1) : string.Empty;
                EmpresaNode.AppendChild(CodEmp);
                // CodEmpresa is written before TipoEmpresa. The reader accepts either order, but
                // the Equipe element must follow CodEmpresa so that members pick up the code.
@@ -481,8 +481,7 @@ namespace RelFinalGestao.Control.Main {
                                                                break;
                                                             case "TipoEmpresa":
                                                                // A TipoEmpresa other than "C" or "P" leaves
-                                                               // EntityType empty. Saving that entity again would
-                                                               // then throw in Substring(0, 1).
+                                                               // EntityType empty, and saving writes it back empty.
                                                                if(node6.InnerText == "C"){
                                                                   Empresa.EntityType = "Cooperada";
                                                                }
