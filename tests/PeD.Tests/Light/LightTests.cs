@@ -149,7 +149,9 @@ namespace PeD.Tests.Light
             Assert.Equal(new[] { "Número máximo de subtemas atingido!" }, shown);
             Assert.False(subtheme.Enabled);
 
+            // A new theme clears the list and takes subthemes again.
             theme.SelectedIndex = 11;
+            Assert.True(subtheme.Enabled);
             subtheme.SelectedIndex = 0;
             Assert.False(Get<Button>(form, "AddSubthemeButton").Enabled);
             Get<TextBox>(form, "subthemeSugestionTextBox").Text = "Minha ideia";
@@ -232,6 +234,10 @@ namespace PeD.Tests.Light
         {
             string folder = Ui.TempDir();
             FormPDproject form = Project();
+            // Costs of the cooperating company, which pays no executor.
+            Pick(form, "resourceEntityDataGridView", 1);
+            Resources(form, "1", "5");
+            Ui.Click(form, "addResourceButton");
             Ui.Click(form, "saveToolStripButton");
             Form save = Application.OpenForms.OfType<FormSave>().Single();
             Get<CheckBox>(save, "aneelCheckBox").Checked = true;
@@ -262,6 +268,7 @@ namespace PeD.Tests.Light
             Assert.Equal("John Smith", Get<DataGridView>(opened, "participantMemberPeDGridView").Rows[2].Cells[2].Value);
             Assert.Equal("1.234,50", Get<DataGridView>(opened, "resourcesDataGridView").Rows[0].Cells[2].Value);
             Assert.Equal("10,00", Get<DataGridView>(opened, "execDataGridView").Rows[0].Cells[9].Value);
+            Assert.Equal(1, Get<DataGridView>(opened, "execDataGridView").Rows.Count);
             Assert.Equal("20,50", Get<DataGridView>(opened, "participantDataGridView").Rows[0].Cells[4].Value);
             Assert.True(Ui.Close(opened, DialogResult.No));
         }
@@ -318,10 +325,13 @@ namespace PeD.Tests.Light
         }
 
         [Fact]
-        public void AsksBeforeExitingWithUnsavedChanges()
+        public void NewAndExitAskFirstWhenThereAreUnsavedChanges()
         {
             FormPDproject form = Start();
             Get<TextBox>(form, "titleTextBox").Text = "Alterado";
+            // Cancelar on Novo keeps the project.
+            Ui.Answer(() => Ui.Click(form, "newProjectToolStripButton"), DialogResult.Cancel);
+            Assert.Equal("Alterado", Get<TextBox>(form, "titleTextBox").Text);
             Assert.False(Ui.Close(form, DialogResult.Cancel));
             Assert.True(Ui.Close(form, DialogResult.No));
         }

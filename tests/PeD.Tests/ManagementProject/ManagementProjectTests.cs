@@ -187,6 +187,10 @@ namespace PeD.Tests.ManagementProject
             Costs(form, 0, "rh", "12a34,5", "mc", "75");
             Assert.Equal(new[] { "Alfa Energia|1234|1.234,50||||75,00||" }, Rows(form, "resourceDataGridView"));
             Tab(form, "activityTabPage");
+            // Text that is no amount, such as a lone comma, is left as typed.
+            Ui.Type(Ui.Get<TextBox>(form, "fgCostTextBox"), ",");
+            Assert.Equal(",", Ui.Get<TextBox>(form, "fgCostTextBox").Text);
+            Ui.Get<TextBox>(form, "fgCostTextBox").Text = "";
             Ui.Type(Ui.Get<TextBox>(form, "fgCostTextBox"), "9x9");
             Ui.Get<TextBox>(form, "fgDescTextBox").Text = "Gestão financeira";
             Activity activity = Ui.Get<ProjDatas>(form, "projectDatas").ManagementModels.Activities[2];
