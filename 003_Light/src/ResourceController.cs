@@ -15,7 +15,7 @@ namespace Light
         /// Shared across every text box using ValidateResource; it is recomputed from the text of
         /// the box on each key.
         /// </summary>
-        private static int var = 0;
+        private static int charsFromComma = 0;
 
         /// <summary>
         /// KeyPress handler that allows only digits, backspace and comma, and stops growth once two
@@ -52,19 +52,19 @@ namespace Light
             if (!comma)
             {
                 resourceTextBox.MaxLength = 32767;
-                var = 0;
+                charsFromComma = 0;
             }
 
             // Counts the comma and the characters after it in the text before this key.
             if (comma)
             {
-                var = tb.Length - tb.IndexOf(',');
+                charsFromComma = tb.Length - tb.IndexOf(',');
             }
 
             // Once two characters follow the comma, MaxLength is fixed at the current
             // length: for "12," then "3" then "4" the box holds "12,34" when the third press
             // arrives, capping it at two decimals.
-            if (var == 3)
+            if (charsFromComma == 3)
             {
                 resourceTextBox.MaxLength = resourceTextBox.Text.Length;
             }

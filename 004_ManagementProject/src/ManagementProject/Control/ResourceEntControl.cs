@@ -11,7 +11,7 @@ namespace ManagementProject.Control
         // Control event for KeyPress in Textbox Resource
         // Charachters that can be written in field Resource
         // The comma and the characters after it are counted to limit the length of the field
-        static int chars;
+        static int charsFromComma;
         /// <summary>
         /// Lets in only digits, backspace (8) and commas. Once two characters follow the comma the
         /// field is capped at its current length. For example, "12,34" freezes at length 5.
@@ -45,14 +45,14 @@ namespace ManagementProject.Control
                     // 32767 is the TextBox default MaxLength, so removing the comma restores
                     // normal length and restarts the count.
                     resourceTextBox.MaxLength = 32767;
-                    chars = 0;
+                    charsFromComma = 0;
                 }
 
                 // Count the comma and the characters after it
                 if (hasComma == true)
-                    chars = str.Length - str.IndexOf(',');
+                    charsFromComma = str.Length - str.IndexOf(',');
 
-                if (chars == 3)
+                if (charsFromComma == 3)
                 {
                     resourceTextBox.MaxLength = resourceTextBox.Text.Length;
                 }

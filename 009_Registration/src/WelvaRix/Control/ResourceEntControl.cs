@@ -8,7 +8,7 @@ namespace WelvaRix.Control
         /// <summary>
         /// Counts the comma and the characters after it; shared by every text box using this class.
         /// </summary>
-        static int var = 0;
+        static int charsFromComma = 0;
                 
         public ResourceEntControl(){}
 
@@ -40,15 +40,15 @@ namespace WelvaRix.Control
                     // No comma yet, so length goes back to the TextBox maximum and the counter
                     // restarts.
                     resourceTextBox.MaxLength = 32767;
-                    var = 0;
+                    charsFromComma = 0;
                 }
 
                 if (charCheck == true)
                 {
-                    var = resourceTextBox.Text.Length - resourceTextBox.Text.IndexOf(',');
+                    charsFromComma = resourceTextBox.Text.Length - resourceTextBox.Text.IndexOf(',');
                 }
 
-                if (var == 3)
+                if (charsFromComma == 3)
                 {
                     resourceTextBox.MaxLength = resourceTextBox.Text.Length;
                 }
