@@ -23,19 +23,19 @@ namespace Light
 
             aberto.ShowDialog();
 
-            string EcaminhoCompleto = Application.StartupPath
+            string entityXmlPath = Application.StartupPath
                                       + @"\XML\Entity.xml";
 
             // The first read is needed to create the table schema when the data set is still
             // empty; only when a table exists can it be cleared and read again, which keeps
             // ReadXml from merging duplicate rows into the old ones.
-            this.entityDataSet.ReadXml(EcaminhoCompleto);
+            this.entityDataSet.ReadXml(entityXmlPath);
 
             if (this.entityDataSet.Tables.Count != 0)
             {
                 this.entityDataSet.Tables[0].Clear();
 
-                this.entityDataSet.ReadXml(EcaminhoCompleto);
+                this.entityDataSet.ReadXml(entityXmlPath);
                 this.entityDataGridView.DataSource = this.entityDataSet.Tables[0].DefaultView;
 
                 // Hides columns by position, so this depends on the column order of Entity.xml; a
@@ -61,16 +61,16 @@ namespace Light
                 this.newEntityTextBox.Clear();
             }
 
-            string LcaminhoCompleto = Application.StartupPath
+            string participantXmlPath = Application.StartupPath
                                       + @"\XML\Participant.xml";
 
-            this.peopleDataSet.ReadXml(LcaminhoCompleto);
+            this.peopleDataSet.ReadXml(participantXmlPath);
 
             if (this.peopleDataSet.Tables.Count != 0)
             {
                 this.peopleDataSet.Tables[0].Clear();
 
-                this.peopleDataSet.ReadXml(LcaminhoCompleto);
+                this.peopleDataSet.ReadXml(participantXmlPath);
                 this.participantMemberDataGridView.DataSource = this.peopleDataSet.Tables[0].DefaultView;
 
                 // Hides columns by position, as with the entities, so Participant.xml needs at

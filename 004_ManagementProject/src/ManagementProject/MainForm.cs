@@ -249,8 +249,8 @@ namespace ManagementProject
         {
             try
             {
-                FormMainRegistryEditor oFormEntity = new FormMainRegistryEditor(Application.StartupPath + "\\XML\\Participant.xml", Application.StartupPath + "\\XML\\Entity.xml");
-                oFormEntity.ShowDialog();
+                FormMainRegistryEditor registryEditor = new FormMainRegistryEditor(Application.StartupPath + "\\XML\\Participant.xml", Application.StartupPath + "\\XML\\Entity.xml");
+                registryEditor.ShowDialog();
 
                 this.RegistryLoad();
                 this.RefreshAll();

@@ -342,8 +342,8 @@ namespace PedProgram
         {
             try
             {
-                FormMainRegistryEditor oFormEntity = new FormMainRegistryEditor(Application.StartupPath + "\\XML\\Participant.xml", Application.StartupPath + "\\XML\\Entity.xml");
-                oFormEntity.ShowDialog();
+                FormMainRegistryEditor registryEditor = new FormMainRegistryEditor(Application.StartupPath + "\\XML\\Participant.xml", Application.StartupPath + "\\XML\\Entity.xml");
+                registryEditor.ShowDialog();
 
                 EntityLoad(entityDataGridView);
                 // After the registry editor closes, the registry is reloaded and project entity

@@ -734,13 +734,13 @@ namespace RelFinalGestao.View
         {
             try
             {
-                var vPath = new Registration.View.FormMainRegistryEditor(
+                var registryEditor = new Registration.View.FormMainRegistryEditor(
                                    Application.StartupPath + "\\XML\\Participant.xml",
                                    Application.StartupPath + "\\XML\\Entity.xml");
 
                 // The registry editor can change both XML files, so all the grids, the derived
                 // names and the combos are reloaded after it closes.
-                vPath.ShowDialog();
+                registryEditor.ShowDialog();
 
                 EntityLoad(entityDataGridView);
                 EntityLoad(entityResultCPDataGridView);
@@ -748,9 +748,9 @@ namespace RelFinalGestao.View
                 RefreshLoadObj();
                 RefreshCad();
             }
-            catch (Exception VPath)
+            catch (Exception ex)
             {
-                MessageBox.Show(VPath.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
