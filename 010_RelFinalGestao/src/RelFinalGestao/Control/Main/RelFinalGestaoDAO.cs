@@ -6,8 +6,7 @@ using System.Windows.Forms;
 using System.Xml;
 using RelFinalGestao.Control;
 using RelFinalGestao.Model;
-using AFG = RelFinalGestao.Properties.Datas.XmlDefault;
-using AMA = RelFinalGestao.Properties.Datas.MsnAdvise;
+using RelFinalGestao.Properties.Datas;
 
 namespace RelFinalGestao.Control.Main {
 
@@ -26,12 +25,12 @@ namespace RelFinalGestao.Control.Main {
          string entityCode) {
          XmlDocument XmlDoc = new XmlDocument ();
          XmlDeclaration  XmlDef = XmlDoc.CreateXmlDeclaration (
-            AFG.XmlVersion, AFG.XmlEnconding, AFG.XmlStandAlone);
-         XmlAttribute XmlAttr = XmlDoc.CreateAttribute (AFG.XmlType);
-         XmlAttr.Value = AFG.XmlTypeValue;
-         XmlAttribute XmlEntity = XmlDoc.CreateAttribute (AFG.XmlEntityCode);
+            XmlDefault.XmlVersion, XmlDefault.XmlEnconding, XmlDefault.XmlStandAlone);
+         XmlAttribute XmlAttr = XmlDoc.CreateAttribute (XmlDefault.XmlType);
+         XmlAttr.Value = XmlDefault.XmlTypeValue;
+         XmlAttribute XmlEntity = XmlDoc.CreateAttribute (XmlDefault.XmlEntityCode);
          XmlEntity.Value = entityCode;      
-         XmlNode XmlNode = XmlDoc.CreateElement (AFG.XmlPed);         
+         XmlNode XmlNode = XmlDoc.CreateElement (XmlDefault.XmlPed);         
          XmlNode.Attributes.Append (XmlAttr);
          XmlNode.Attributes.Append (XmlEntity);        
          XmlDoc.AppendChild (XmlDef);
@@ -311,19 +310,19 @@ namespace RelFinalGestao.Control.Main {
          CreateXmlProject (FileName, ProjectDatas.EntityCode); 
          XmlDoc.Load (FileName);
          XmlNode RelFinalBase = InsertsRelFinalBase (XmlDoc, ProjectDatas);
-         XmlDoc.SelectSingleNode (AFG.XmlPed).AppendChild (RelFinalBase);
+         XmlDoc.SelectSingleNode (XmlDefault.XmlPed).AppendChild (RelFinalBase);
          XmlNode Entities = InsertsEntities (XmlDoc, ProjectDatas);
-         XmlDoc.SelectSingleNode (AFG.XmlPed).AppendChild (Entities);
+         XmlDoc.SelectSingleNode (XmlDefault.XmlPed).AppendChild (Entities);
          // Stages are written before resources. The load order matters only in that PD_Equipe has
          // to come before PD_Recursos, which this sequence keeps.
          XmlNode EST = InsertsStage (XmlDoc, ProjectDatas);
-         XmlDoc.SelectSingleNode (AFG.XmlPed).AppendChild (EST);
+         XmlDoc.SelectSingleNode (XmlDefault.XmlPed).AppendChild (EST);
          XmlNode EST1 = InsertsResource (XmlDoc, ProjectDatas);
-         XmlDoc.SelectSingleNode (AFG.XmlPed).AppendChild (EST1);         
+         XmlDoc.SelectSingleNode (XmlDefault.XmlPed).AppendChild (EST1);         
          XmlNode CapNode = InsertsResultCP (XmlDoc, ProjectDatas);
-         XmlDoc.SelectSingleNode (AFG.XmlPed).AppendChild (CapNode);         
+         XmlDoc.SelectSingleNode (XmlDefault.XmlPed).AppendChild (CapNode);         
          XmlNode CptNode = InsertsResultPC (XmlDoc, ProjectDatas);
-         XmlDoc.SelectSingleNode (AFG.XmlPed).AppendChild (CptNode); 
+         XmlDoc.SelectSingleNode (XmlDefault.XmlPed).AppendChild (CptNode); 
          XmlDoc.Save (FileName);         
       }
       
@@ -357,13 +356,13 @@ namespace RelFinalGestao.Control.Main {
          try {
             XmlDoc.Load (xmlReader);
             foreach (XmlNode node1 in XmlDoc.ChildNodes) {
-               if (node1.Name == AFG.XmlPed) {
+               if (node1.Name == XmlDefault.XmlPed) {
                   // If the root element has no entity-code attribute, the indexer returns null and
                   // .Value throws NullReferenceException. That exception is not an
                   // XMLFormatException, so the catch below does not handle it.
-                  ProjDatas.EntityCode = node1.Attributes [AFG.XmlEntityCode].Value;
+                  ProjDatas.EntityCode = node1.Attributes [XmlDefault.XmlEntityCode].Value;
                   // This walks the document's top-level nodes a second time and matches the
-                  // literal "PED". It only finds content when AFG.XmlPed has that same value.
+                  // literal "PED". It only finds content when XmlDefault.XmlPed has that same value.
                   foreach (XmlNode node2 in XmlDoc.ChildNodes) {
                      switch (node2.Name) {
                         case "PED":
@@ -448,13 +447,13 @@ namespace RelFinalGestao.Control.Main {
                                                       }
                                                       break;
                                                    default:
-                                                      XMLFormatException xmlExp2 = new XMLFormatException(AMA.msnXmlFormat);
+                                                      XMLFormatException xmlExp2 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                                       throw xmlExp2;
                                                 }
                                              }
                                              break;
                                           default:
-                                             XMLFormatException xmlExp1 = new XMLFormatException(AMA.msnXmlFormat);
+                                             XMLFormatException xmlExp1 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                              throw xmlExp1;
                                        }
                                     }
@@ -526,7 +525,7 @@ namespace RelFinalGestao.Control.Main {
                                                                         Empresa.Members.Add(Membr);
                                                                         break;
                                                                      default:
-                                                                        XMLFormatException xmlExp4 = new XMLFormatException(AMA.msnXmlFormat);
+                                                                        XMLFormatException xmlExp4 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                                                         throw xmlExp4;
                                                                   }
                                                                }
@@ -536,13 +535,13 @@ namespace RelFinalGestao.Control.Main {
                                                       ProjDatas.ManagFinalProjModel.Entities.Add(Empresa);
                                                       break;
                                                    default:
-                                                      XMLFormatException xmlExp2 = new XMLFormatException(AMA.msnXmlFormat);
+                                                      XMLFormatException xmlExp2 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                                       throw xmlExp2;
                                                 }
                                              }
                                              break;
                                           default:
-                                              XMLFormatException xmlExp1 = new XMLFormatException(AMA.msnXmlFormat);
+                                              XMLFormatException xmlExp1 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                               throw xmlExp1;
                                        }
                                     }
@@ -564,14 +563,14 @@ namespace RelFinalGestao.Control.Main {
                                                       StgNode.StageMouthExec = node5.InnerText;
                                                        break;
                                                    default:
-                                                       XMLFormatException xmlExp2 = new XMLFormatException(AMA.msnXmlFormat);
+                                                       XMLFormatException xmlExp2 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                                       throw xmlExp2;
                                                 }
                                              }
                                              ProjDatas.ManagFinalProjModel.Stages.Add(StgNode);
                                              break;
                                           default:
-                                             XMLFormatException xmlExp1 = new XMLFormatException(AMA.msnXmlFormat);
+                                             XMLFormatException xmlExp1 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                              throw xmlExp1;
                                        }
                                     }
@@ -673,7 +672,7 @@ namespace RelFinalGestao.Control.Main {
                                                                                     }              
                                                                                     break;
                                                                                 default:
-                                                                                    XMLFormatException xmlExp4 = new XMLFormatException(AMA.msnXmlFormat);
+                                                                                    XMLFormatException xmlExp4 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                                                                     throw xmlExp4;
                                                                             }
                                                                         }
@@ -684,13 +683,13 @@ namespace RelFinalGestao.Control.Main {
                                                                         ERC.CostCatContabils[CCCt].Itens.Add(ICS);
                                                                         break;
                                                                     default:
-                                                                        XMLFormatException xmlExp6 = new XMLFormatException(AMA.msnXmlFormat);
+                                                                        XMLFormatException xmlExp6 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                                                         throw xmlExp6;
                                                                 }
                                                             }
                                                             break;
                                                         default:
-                                                            XMLFormatException xmlExp2 = new XMLFormatException(AMA.msnXmlFormat);
+                                                            XMLFormatException xmlExp2 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                                             throw xmlExp2;
                                                     }
                                                  }
@@ -707,7 +706,7 @@ namespace RelFinalGestao.Control.Main {
                                              }
                                              break;
                                           default:
-                                              XMLFormatException xmlExp1 = new XMLFormatException(AMA.msnXmlFormat);
+                                              XMLFormatException xmlExp1 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                               throw xmlExp1;
                                        }
                                     }
@@ -764,14 +763,14 @@ namespace RelFinalGestao.Control.Main {
                                                       CPR.PdfFile = node5.InnerText;
                                                       break;
                                                    default:
-                                                      XMLFormatException xmlExp2 = new XMLFormatException(AMA.msnXmlFormat);
+                                                      XMLFormatException xmlExp2 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                                       throw xmlExp2;
                                                 }
                                              }
                                              ProjDatas.ManagFinalProjModel.CpResults.Add(CPR);
                                              break;
                                           default:
-                                             XMLFormatException xmlExp1 = new XMLFormatException(AMA.msnXmlFormat);
+                                             XMLFormatException xmlExp1 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                              throw xmlExp1;
                                        }
                                     }
@@ -832,20 +831,20 @@ namespace RelFinalGestao.Control.Main {
                                                       PCR.PdfFile = node5.InnerText;
                                                       break;
                                                    default:
-                                                      XMLFormatException xmlExp2 = new XMLFormatException(AMA.msnXmlFormat);
+                                                      XMLFormatException xmlExp2 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                                       throw xmlExp2;
                                                 }
                                              }
                                              ProjDatas.ManagFinalProjModel.PcResults.Add(PCR);
                                              break;
                                           default:
-                                             XMLFormatException xmlExp1 = new XMLFormatException(AMA.msnXmlFormat);
+                                             XMLFormatException xmlExp1 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                              throw xmlExp1;
                                        }
                                     }
                                     break;
                                  default:
-                                    XMLFormatException xmlExp3 = new XMLFormatException(AMA.msnXmlFormat);
+                                    XMLFormatException xmlExp3 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                                     throw xmlExp3;
                               }
                            }
@@ -853,8 +852,8 @@ namespace RelFinalGestao.Control.Main {
                      }
                   }
                }
-               else if (node1.Name != AFG.XmlExt) {
-                  XMLFormatException xmlExp5 = new XMLFormatException(AMA.msnXmlFormat);
+               else if (node1.Name != XmlDefault.XmlExt) {
+                  XMLFormatException xmlExp5 = new XMLFormatException(MsnAdvise.msnXmlFormat);
                   throw xmlExp5;
                }
             }           
