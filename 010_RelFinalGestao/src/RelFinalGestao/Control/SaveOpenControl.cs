@@ -46,10 +46,10 @@ namespace RelFinalGestao.Control
             var entityList = new List<Entity>();
             var stageList = new List<Stage>();
             var cpResultsList = new List<ResultsCP>();
-            var rpResultsList = new List<ResultsPC>();
+            var pcResultsList = new List<ResultsPC>();
 
             var managementFinalProj = new ManagementFinalProj(relFinalBase,
-                entityList, stageList, cpResultsList, rpResultsList);
+                entityList, stageList, cpResultsList, pcResultsList);
 
             var pDatas = new ProjDatas("0000", managementFinalProj);
             result = DialogResult.None;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using RelFinalGestao.Properties;
 using RelFinalGestao.Model;
 using System.Linq;
-using Message = System.Windows.Forms.MessageBox;
 
 
 
@@ -134,7 +133,7 @@ namespace RelFinalGestao.View
                 // Changing the period clears every stage, every CP result and every entity's
                 // members. Months already stored would not fit new grid columns. Entities and
                 // their cost items are kept.
-                DialogResult checkRemoveResult = Message.Show("Essa mudança removerá todas as Pessoas , Etapas e Resultados CP adicionadas ao projeto.", Properties.Datas.MsnAdvise.msnWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                DialogResult checkRemoveResult = MessageBox.Show("Essa mudança removerá todas as Pessoas , Etapas e Resultados CP adicionadas ao projeto.", Properties.Datas.MsnAdvise.msnWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                 switch (checkRemoveResult)
                 {
                     case DialogResult.Yes:
@@ -197,11 +196,11 @@ namespace RelFinalGestao.View
         //Adds a new company (OE) inside the project
         private void addEntitybutton_Click(object sender, EventArgs e)
         {
-            int valPass = 0;
+            int errorCount = 0;
             // Verify inconsistency 
-            if (ValidationControl.PD_Validation_ValidateComboBox(entityTypeComboBox, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateTextBox(newEntityTextBox, Error)) { valPass++; }
-            if (valPass > 0) { Message.Show(valPass + " inconsistência(s) encontrada(s) !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2); return; }
+            if (ValidationControl.PD_Validation_ValidateComboBox(entityTypeComboBox, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateTextBox(newEntityTextBox, Error)) { errorCount++; }
+            if (errorCount > 0) { MessageBox.Show(errorCount + " inconsistência(s) encontrada(s) !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2); return; }
             // Verifies if that entity is already in list
             for (int i = 0; i < projectDatas.ManagFinalProjModel.Entities.Count; i++)
             {
@@ -209,20 +208,20 @@ namespace RelFinalGestao.View
                 // company. An entity already in the project is refused.
                 if (entityDataGridView.CurrentRow.Cells[2].Value.ToString() == projectDatas.ManagFinalProjModel.Entities[i].EntityCode)
                 {
-                    Message.Show("Entidade já adicionada!");
+                    MessageBox.Show("Entidade já adicionada!");
                     return;
                 }
             }
             // Verifies if there are more than 1 Proponente
             if (propFlag == true&&entityTypeComboBox.Text == "Proponente")
             {
-                Message.Show("Já existe uma EMPRESA PROPONENTE adicionada!");
+                MessageBox.Show("Já existe uma EMPRESA PROPONENTE adicionada!");
                 return;
             }
             // Verifies if there is ""
             if (entityDataGridView.CurrentRow.Cells[2].Value.ToString() == string.Empty)
             {
-                Message.Show("Não é possível adicionar uma Empresa sem Código!");
+                MessageBox.Show("Não é possível adicionar uma Empresa sem Código!");
                 return;
             }
             if (entityTypeComboBox.Text == "Proponente")
@@ -264,7 +263,7 @@ namespace RelFinalGestao.View
         {
             // No is the default button, so pressing Enter keeps the entity and its members and
             // cost items.
-            DialogResult checkRemoveResult = Message.Show("A remoção pode causar perda de dados associados, deseja continuar?", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            DialogResult checkRemoveResult = MessageBox.Show("A remoção pode causar perda de dados associados, deseja continuar?", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (checkRemoveResult == DialogResult.Yes)
             {
                 for (int i = 0; i < projectDatas.ManagFinalProjModel.Entities.Count; i++)
@@ -325,15 +324,15 @@ namespace RelFinalGestao.View
         //Adds new participant + HH + months
         private void addParticipantButton_Click(object sender, EventArgs e)
         {
-            int valPass = 0;
+            int errorCount = 0;
             // Verify inconsistency 
-            if (ValidationControl.PD_Validation_ValidateTextBox(newParticipantMemberTextBox, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateTextBox(hhMbEqEmpTextBox, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateComboBox(entityComboBox, Error)) { valPass++; }
+            if (ValidationControl.PD_Validation_ValidateTextBox(newParticipantMemberTextBox, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateTextBox(hhMbEqEmpTextBox, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateComboBox(entityComboBox, Error)) { errorCount++; }
             // The team grid must hold valid month values before a member can be added. Its columns
             // come from the confirmed project period.
-            if (ValidationControl.PD_Validation_ValidateGridValue(gridTeamDataGridView, Error)) { valPass++; }
-            if (valPass > 0) { Message.Show(valPass + " inconsistência(s) encontrada(s) !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2); return; }
+            if (ValidationControl.PD_Validation_ValidateGridValue(gridTeamDataGridView, Error)) { errorCount++; }
+            if (errorCount > 0) { MessageBox.Show(errorCount + " inconsistência(s) encontrada(s) !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2); return; }
             // Verifies if that MEMBER/ENTITY par is already in list
             for (int i = 0; i < projectDatas.ManagFinalProjModel.Entities.Count; i++)
             {
@@ -343,7 +342,7 @@ namespace RelFinalGestao.View
                     // entities, but may join each entity only once.
                     if (participantMemberDataGridView.CurrentRow.Cells[2].Value.ToString() == projectDatas.ManagFinalProjModel.Entities[i].Members[j].MemberCpf && entityCodeTextBox.Text == projectDatas.ManagFinalProjModel.Entities[i].Members[j].EntityCode)
                     {
-                        Message.Show("Par PESSOA/ENTIDADE já existe!");
+                        MessageBox.Show("Par PESSOA/ENTIDADE já existe!");
                         return;
                     }
                 }
@@ -423,18 +422,18 @@ namespace RelFinalGestao.View
 
         private void addResourceEntityButton_Click(object sender, EventArgs e)
         {
-            int valPass = 0;
+            int errorCount = 0;
             // Verify inconsistency 
-            if (ValidationControl.PD_Validation_ValidateTextBox(resourceEntityTextBox, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateTextBox(nameItemTextBox, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateTextBox(costItemTextBox, Error)) { valPass++; }
+            if (ValidationControl.PD_Validation_ValidateTextBox(resourceEntityTextBox, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateTextBox(nameItemTextBox, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateTextBox(costItemTextBox, Error)) { errorCount++; }
             // The justification is checked with activityCounterNumber, the same counter that the
             // stage activity box updates.
-            if (ValidationControl.PD_Validation_ValidateRichTextBox(justItemRichTextBox, activityCounterNumber, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateRadioButtons(typeItemNRadioButton, typeItemIRadioButton, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateComboBox(catContabilComboBox, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateNumericUpDown(quantItemNumericUpDown, Error)) { valPass++; }
-            if (valPass > 0) { Message.Show(valPass + " inconsistência(s) encontrada(s) !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2); return; }
+            if (ValidationControl.PD_Validation_ValidateRichTextBox(justItemRichTextBox, activityCounterNumber, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateRadioButtons(typeItemNRadioButton, typeItemIRadioButton, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateComboBox(catContabilComboBox, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateNumericUpDown(quantItemNumericUpDown, Error)) { errorCount++; }
+            if (errorCount > 0) { MessageBox.Show(errorCount + " inconsistência(s) encontrada(s) !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2); return; }
 
             for (int x = 0; x < projectDatas.ManagFinalProjModel.Entities.Count; x++)
             {
@@ -462,7 +461,7 @@ namespace RelFinalGestao.View
                                     {
                                         if ((typeItemNRadioButton.Checked && projectDatas.ManagFinalProjModel.Entities[x].ResourceEntities.CostCatContabils[y].Itens[a].ItemType == "Nacional") || (typeItemIRadioButton.Checked && projectDatas.ManagFinalProjModel.Entities[x].ResourceEntities.CostCatContabils[y].Itens[a].ItemType == "Internacional")) 
                                         {
-                                            Message.Show("Não pode adicionar um novo item com as mesmas informações!"); return;
+                                            MessageBox.Show("Não pode adicionar um novo item com as mesmas informações!"); return;
                                         } 
                                     }
                                 }
@@ -560,20 +559,20 @@ namespace RelFinalGestao.View
 
         private void AddStageButton_Click(object sender, EventArgs e)
         {
-            int valPass = 0;
+            int errorCount = 0;
             // Verify inconsistency 
-            if (ValidationControl.PD_Validation_ValidateRichTextBox(activityRichTextBox, activityCounterNumber, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateMask(stageNMaskedTextBox, Error)) { valPass++; }
-            if (ValidationControl.PD_Validation_ValidateGrid(gridStageDataGridView, Error)) { valPass++; }
+            if (ValidationControl.PD_Validation_ValidateRichTextBox(activityRichTextBox, activityCounterNumber, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateMask(stageNMaskedTextBox, Error)) { errorCount++; }
+            if (ValidationControl.PD_Validation_ValidateGrid(gridStageDataGridView, Error)) { errorCount++; }
 
-            if (valPass > 0)
+            if (errorCount > 0)
             {
-                Message.Show(valPass + " inconsistência(s) encontrada(s) !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);
+                MessageBox.Show(errorCount + " inconsistência(s) encontrada(s) !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);
                 return;
             }
             // StageCheckList returns false when the stage number already exists, so stage numbers
             // stay unique.
-            if (!StageControl.StageCheckList(projectDatas, stageNMaskedTextBox.Text)) { Message.Show("Número da Etapa já existe !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2); return; }
+            if (!StageControl.StageCheckList(projectDatas, stageNMaskedTextBox.Text)) { MessageBox.Show("Número da Etapa já existe !!", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2); return; }
             // Get Stage paramenters
             string stageMonths = StageControl.StageGetMonths(gridStageDataGridView);
             Stage addStage = new Stage(stageNMaskedTextBox.Text, activityRichTextBox.Text, stageMonths);
@@ -595,7 +594,7 @@ namespace RelFinalGestao.View
         private void RemoveStageButton_Click(object sender, EventArgs e)
         {
             DialogResult checkRemoveResult;
-            checkRemoveResult = Message.Show("Deseja continuar?", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            checkRemoveResult = MessageBox.Show("Deseja continuar?", "Aviso", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (checkRemoveResult == DialogResult.Yes)
             {
                 for (int i = 0; i < projectDatas.ManagFinalProjModel.Stages.Count(); i++)
