@@ -385,9 +385,9 @@ namespace AuditoriaContFinPeD
                     // The lower grid's column 1 identifies the company whose resources are
                     // removed. With no current row the null reference is caught and nothing
                     // happens.
-                    string ValueCNPJ = this.GridRecEmpresaBaixo.CurrentRow.Cells[1].Value.ToString();
+                    string codEmpresa = this.GridRecEmpresaBaixo.CurrentRow.Cells[1].Value.ToString();
 
-                    PD_ResourcesControl.PD_Resources_RemoveRecEmpresa(PD_ResourcesObject, ValueCNPJ);
+                    PD_ResourcesControl.PD_Resources_RemoveRecEmpresa(PD_ResourcesObject, codEmpresa);
                     PD_ResourcesControl.PD_Resources_RefreshRecEmpresa(GridRecEmpresaBaixo, PD_ResourcesObject);
                 }
                 catch (NullReferenceException)
@@ -580,10 +580,10 @@ namespace AuditoriaContFinPeD
                 {
                     // An executor row is identified by two values, column 1 and column 3 of the
                     // lower grid, because the same executor can be paired with several companies.
-                    string ValueCNPJ = this.GridRecExecutoraBaixo.CurrentRow.Cells[1].Value.ToString();
-                    string ValueCod = this.GridRecExecutoraBaixo.CurrentRow.Cells[3].Value.ToString();
+                    string codEmpresa = this.GridRecExecutoraBaixo.CurrentRow.Cells[1].Value.ToString();
+                    string cnpjExec = this.GridRecExecutoraBaixo.CurrentRow.Cells[3].Value.ToString();
 
-                    PD_ResourcesControl.PD_Resources_RemoveRecExecutora(PD_ResourcesObject, ValueCNPJ, ValueCod);
+                    PD_ResourcesControl.PD_Resources_RemoveRecExecutora(PD_ResourcesObject, codEmpresa, cnpjExec);
                     PD_ResourcesControl.PD_Resources_RefreshRecExecutora(GridRecExecutoraBaixo, PD_ResourcesObject);
                 }
                 catch (NullReferenceException)
@@ -784,10 +784,10 @@ namespace AuditoriaContFinPeD
                 {
                     // Like executor rows, a partner row is removed by the pair of values in
                     // columns 1 and 3 of the lower partner grid.
-                    string ValueCNPJ = this.GridRecParceiraBaixo.CurrentRow.Cells[1].Value.ToString();
-                    string ValueCod = this.GridRecParceiraBaixo.CurrentRow.Cells[3].Value.ToString();
+                    string cnpjParc = this.GridRecParceiraBaixo.CurrentRow.Cells[1].Value.ToString();
+                    string cnpjExec = this.GridRecParceiraBaixo.CurrentRow.Cells[3].Value.ToString();
 
-                    PD_ResourcesControl.PD_Resources_RemoveRecParceira(PD_ResourcesObject, ValueCNPJ, ValueCod);
+                    PD_ResourcesControl.PD_Resources_RemoveRecParceira(PD_ResourcesObject, cnpjParc, cnpjExec);
                     PD_ResourcesControl.PD_Resources_RefreshRecParceira(GridRecParceiraBaixo, PD_ResourcesObject);
                 }
                 catch (NullReferenceException)

@@ -108,7 +108,7 @@ namespace AuditoriaContFinPeD.Control {
         public static void PD_Resources_GetData(PD_Resources PD_ResourcesObject, DataGridView Entidades) {
 
             for (int i = 0; i < PD_ResourcesObject.ListPD_CompanyResources.Count; i++) {
-                bool notInTheList = false;
+                bool found = false;
                 for (int j = 0; j < Entidades.Rows.Count; j++) {
                     // Matching is by entity code in column 2, while executors and partners below
                     // match by CNPJ in column 4. Cell values are read with ToString, so a row
@@ -116,10 +116,9 @@ namespace AuditoriaContFinPeD.Control {
                     if (Entidades.Rows[j].Cells[2].Value.ToString() == PD_ResourcesObject.ListPD_CompanyResources[i].CodEmpresa) {
                         PD_ResourcesObject.ListPD_CompanyResources[i].CNPJEmpresa = Entidades.Rows[j].Cells[4].Value.ToString();
                         PD_ResourcesObject.ListPD_CompanyResources[i].NomeEmpresa = Entidades.Rows[j].Cells[0].Value.ToString();
-                        // Despite its name, this flag is true when the company was found. The loop
-                        // does not break, so if several registry rows share the code, the last
+                        // The loop does not break, so if several registry rows share the code, the last
                         // match wins for name, CNPJ and type.
-                        notInTheList = true;
+                        found = true;
                         // Only the company whose code equals PropCode is labelled "Proponente";
                         // every other matched company becomes "Cooperada".
                         if (PD_ResourcesObject.PropCode == PD_ResourcesObject.ListPD_CompanyResources[i].CodEmpresa) {
@@ -132,21 +131,21 @@ namespace AuditoriaContFinPeD.Control {
                 // Unmatched companies get a placeholder name built from their code, e.g. code
                 // "1234" gives "Empresa_1234", with type and CNPJ blanked so stale values from an
                 // earlier lookup are not kept.
-                if (!notInTheList) {
+                if (!found) {
                     PD_ResourcesObject.ListPD_CompanyResources[i].NomeEmpresa = "Empresa_" + PD_ResourcesObject.ListPD_CompanyResources[i].CodEmpresa;
                     PD_ResourcesObject.ListPD_CompanyResources[i].TipoEmpresa = "";
                     PD_ResourcesObject.ListPD_CompanyResources[i].CNPJEmpresa = "";
                 }
 
                 for (int j = 0; j < PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources.Count; j++) {
-                    bool notInTheList2 = false;
+                    bool execFound = false;
                     for (int k = 0; k < Entidades.Rows.Count; k++) {
                         if (Entidades.Rows[k].Cells[4].Value.ToString() == PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources[j].CNPJExec) {
                             PD_ResourcesObject.ListPD_CompanyResources[i].ListPD_DestExecutorResources[j].NomeExec = Entidades.Rows[k].Cells[0].Value.ToString();
-                            notInTheList2 = true;
+                            execFound = true;
                         }
                     }
-                    if (!notInTheList2) {
+                    if (!execFound) {
                         // An unmatched executor is named from its CNPJ, e.g. "Executora_" followed
                         // by the CNPJ string; the same rule applies to executors under partners
                         // below.
@@ -156,26 +155,26 @@ namespace AuditoriaContFinPeD.Control {
             }
 
             for (int i = 0; i < PD_ResourcesObject.ListPD_PartnerResources.Count; i++) {
-                bool notInTheList = false;
+                bool found = false;
                 for (int j = 0; j < Entidades.Rows.Count; j++) {
                     if (Entidades.Rows[j].Cells[4].Value.ToString() == PD_ResourcesObject.ListPD_PartnerResources[i].CNPJ) {
                         PD_ResourcesObject.ListPD_PartnerResources[i].NomeParceira = Entidades.Rows[j].Cells[0].Value.ToString();
-                        notInTheList = true;
+                        found = true;
                     }
                 }
-                if (!notInTheList) {
+                if (!found) {
                     PD_ResourcesObject.ListPD_PartnerResources[i].NomeParceira = "Parceira_" + PD_ResourcesObject.ListPD_PartnerResources[i].CNPJ;
                 }
 
                 for (int j = 0; j < PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources.Count; j++) {
-                    bool notInTheList2 = false;
+                    bool execFound = false;
                     for (int k = 0; k < Entidades.Rows.Count; k++) {
                         if (Entidades.Rows[k].Cells[4].Value.ToString() == PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources[j].CNPJExec) {
                             PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources[j].NomeExec = Entidades.Rows[k].Cells[0].Value.ToString();
-                            notInTheList2 = true;
+                            execFound = true;
                         }
                     }
-                    if (!notInTheList2) {
+                    if (!execFound) {
                         PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources[j].NomeExec = "Executora_" + PD_ResourcesObject.ListPD_PartnerResources[i].ListPD_DestExecutorResources[j].CNPJExec;
                     }
                 }
