@@ -737,7 +737,7 @@ namespace Light
             XMLDocumentEntity = new XmlDocument();
 
                 //Creates the default declaration that the XML file must have
-            XmlDeclaration MyDeclaration = (XmlDeclaration)XMLDocumentEntity.CreateXmlDeclaration(Data.XMLVersionString, Data.XMLEncodingString, Data.XMLStandAloneString);
+            XmlDeclaration MyDeclaration = XMLDocumentEntity.CreateXmlDeclaration(Data.XMLVersionString, Data.XMLEncodingString, Data.XMLStandAloneString);
             XMLDocumentEntity.AppendChild(MyDeclaration);
 
             //Creates the root element
@@ -751,65 +751,65 @@ namespace Light
                 XmlNode NodeEntity = XMLDocumentEntity.CreateElement(Data.EntityXMLRoot);
 
                 /* General Category of the XML */
-                XmlNode NodeEntityCategory = XMLDocumentEntity.CreateElement(Data.EntityXMLElementGeneralName);   
+                XmlNode EntityCategoryName = XMLDocumentEntity.CreateElement(Data.EntityXMLElementGeneralName);   
                 XmlNode EntityCategoryAcronym = XMLDocumentEntity.CreateElement(Data.EntityXMLElementGeneralAcronym);
                 XmlNode EntityCategoryCode = XMLDocumentEntity.CreateElement(Data.EntityXMLElementGeneralCode);
                 XmlNode EntityCategoryType = XMLDocumentEntity.CreateElement(Data.EntityXMLElementGeneralType);
                 XmlNode EntityCategoryCNPJ = XMLDocumentEntity.CreateElement(Data.EntityXMLElementGeneralCNPJ);
                 /* Address Category of the XML */
-                XmlNode NodeEntityAddress = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAddressStreet);         
+                XmlNode EntityAddressStreet = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAddressStreet);         
                 XmlNode EntityAddressDistrict = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAddressDistrict);
                 XmlNode EntityAddressZipCode = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAddressZipCode);
                 XmlNode EntityAddressMailbox = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAddressMailbox);
                 XmlNode EntityAddressState = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAddressState);
                 XmlNode EntityAddressCity = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAddressCity);
                 /* Aditional Category of the XML */
-                XmlNode NodeEntityAditional = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalTelephone);   
-                XmlNode EntityAditionalPhone = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalExtension);
-                XmlNode EntityAditionalExtension = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalFax);
-                XmlNode EntityAditionalFax = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalEmail);
-                XmlNode EntityAditionalEmail = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalWebsite);
+                XmlNode EntityAditionalPhone = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalTelephone);   
+                XmlNode EntityAditionalExtension = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalExtension);
+                XmlNode EntityAditionalFax = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalFax);
+                XmlNode EntityAditionalEmail = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalEmail);
+                XmlNode EntityAditionalWebsite = XMLDocumentEntity.CreateElement(Data.EntityXMLElementAditionalWebsite);
 
                 //General properties
 
-                NodeEntityCategory.InnerText = EntityRow.ItemArray[1].ToString();
+                EntityCategoryName.InnerText = EntityRow.ItemArray[1].ToString();
                 EntityCategoryAcronym.InnerText = EntityRow.ItemArray[2].ToString();
                 EntityCategoryType.InnerText = EntityRow.ItemArray[4].ToString();
                 EntityCategoryCode.InnerText = EntityRow.ItemArray[3].ToString();
                 EntityCategoryCNPJ.InnerText = EntityRow.ItemArray[0].ToString();
                 //Address Properties
-                NodeEntityAddress.InnerText = EntityRow.ItemArray[5].ToString();
+                EntityAddressStreet.InnerText = EntityRow.ItemArray[5].ToString();
                 EntityAddressDistrict.InnerText = EntityRow.ItemArray[6].ToString();
                 EntityAddressZipCode.InnerText = EntityRow.ItemArray[7].ToString();
                 EntityAddressMailbox.InnerText = EntityRow.ItemArray[8].ToString();
                 EntityAddressState.InnerText = EntityRow.ItemArray[10].ToString();
                 EntityAddressCity.InnerText = EntityRow.ItemArray[9].ToString();
                 //Aditional Properties
-                NodeEntityAditional.InnerText = EntityRow.ItemArray[11].ToString();
-                EntityAditionalPhone.InnerText = EntityRow.ItemArray[12].ToString();
-                EntityAditionalExtension.InnerText = EntityRow.ItemArray[13].ToString();
-                EntityAditionalFax.InnerText = EntityRow.ItemArray[14].ToString();
-                EntityAditionalEmail.InnerText = EntityRow.ItemArray[15].ToString();
+                EntityAditionalPhone.InnerText = EntityRow.ItemArray[11].ToString();
+                EntityAditionalExtension.InnerText = EntityRow.ItemArray[12].ToString();
+                EntityAditionalFax.InnerText = EntityRow.ItemArray[13].ToString();
+                EntityAditionalEmail.InnerText = EntityRow.ItemArray[14].ToString();
+                EntityAditionalWebsite.InnerText = EntityRow.ItemArray[15].ToString();
 
                 //Appending the elements to the XML indo the entity element
-                NodeEntity.AppendChild(NodeEntityCategory);
+                NodeEntity.AppendChild(EntityCategoryName);
                 NodeEntity.AppendChild(EntityCategoryAcronym);
                 NodeEntity.AppendChild(EntityCategoryCode);
                 NodeEntity.AppendChild(EntityCategoryType);
                 NodeEntity.AppendChild(EntityCategoryCNPJ);
                 //Address
-                NodeEntity.AppendChild(NodeEntityAddress);
+                NodeEntity.AppendChild(EntityAddressStreet);
                 NodeEntity.AppendChild(EntityAddressDistrict);
                 NodeEntity.AppendChild(EntityAddressZipCode);
                 NodeEntity.AppendChild(EntityAddressMailbox);
                 NodeEntity.AppendChild(EntityAddressCity);
                 NodeEntity.AppendChild(EntityAddressState);
                 //Aditional
-                NodeEntity.AppendChild(NodeEntityAditional);
                 NodeEntity.AppendChild(EntityAditionalPhone);
                 NodeEntity.AppendChild(EntityAditionalExtension);
                 NodeEntity.AppendChild(EntityAditionalFax);
                 NodeEntity.AppendChild(EntityAditionalEmail);
+                NodeEntity.AppendChild(EntityAditionalWebsite);
 
                 RootElement.AppendChild(NodeEntity);
             }
