@@ -206,16 +206,16 @@ namespace Registration.View
         private void ButtonAddEntity_Click(object sender, EventArgs e)
         {
             EntityReg entityReg = new EntityReg("", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
-            FormEntityAdd modifyEntityRegistration = new FormEntityAdd(entityReg, false, DataTableEntities);
-            modifyEntityRegistration.ShowDialog();
+            FormEntityAdd addEntityRegistration = new FormEntityAdd(entityReg, false, DataTableEntities);
+            addEntityRegistration.ShowDialog();
             // Cancel discards the new entity without touching the table. Any result other than OK
             // or Cancel throws.
-            if (modifyEntityRegistration.DialogResult == System.Windows.Forms.DialogResult.Cancel)
+            if (addEntityRegistration.DialogResult == System.Windows.Forms.DialogResult.Cancel)
             {
-                modifyEntityRegistration.Dispose();
+                addEntityRegistration.Dispose();
                 return;
             }
-            else if (modifyEntityRegistration.DialogResult == DialogResult.OK)
+            else if (addEntityRegistration.DialogResult == DialogResult.OK)
             {
                 // FlagChanged is set before AutomaticSave, so it stays true if no path was given
                 // or the save fails. Closing then asks before discarding.
@@ -223,7 +223,7 @@ namespace Registration.View
                 FlagChanged = true;
                 dataGridViewEntity.Refresh();
                 this.AutomaticSave();
-                modifyEntityRegistration.Dispose();
+                addEntityRegistration.Dispose();
             }
             else
             {
@@ -659,16 +659,16 @@ namespace Registration.View
                 // Otherwise a file is chosen each time, so nothing is remembered between saves.
                 if (XMLPath == null)
                 {
-                    SaveFileDialog openFileDialog = new SaveFileDialog();
-                    openFileDialog.Filter = Register.Data.SaveFileDialogFilterString;
-                    openFileDialog.Title = Register.Data.SaveFileDialogTitleString;
-                    openFileDialog.OverwritePrompt = true;
-                    openFileDialog.AddExtension = true;
-                    openFileDialog.CheckPathExists = true;
+                    SaveFileDialog saveFileDialog = new SaveFileDialog();
+                    saveFileDialog.Filter = Register.Data.SaveFileDialogFilterString;
+                    saveFileDialog.Title = Register.Data.SaveFileDialogTitleString;
+                    saveFileDialog.OverwritePrompt = true;
+                    saveFileDialog.AddExtension = true;
+                    saveFileDialog.CheckPathExists = true;
                     
-                    if (openFileDialog.ShowDialog() == DialogResult.OK)
+                    if (saveFileDialog.ShowDialog() == DialogResult.OK)
                     {
-                        XMLFile = openFileDialog.FileName;
+                        XMLFile = saveFileDialog.FileName;
                     }
                     else
                     {

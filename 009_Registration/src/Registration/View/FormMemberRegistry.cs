@@ -490,22 +490,22 @@ namespace Registration.View
                                     // what the save side writes through the Data names, or saved
                                     // files cannot be reloaded.
                                     case "Nome":
-                                        member.ParticipantName = (string)item.InnerText;
+                                        member.ParticipantName = item.InnerText;
                                         break;
                                     case "Nascimento":
-                                        member.Birthdate = (string)item.InnerText;
+                                        member.Birthdate = item.InnerText;
                                         break;
                                     case "CPF":
-                                        member.ID = (string)item.InnerText;
+                                        member.ID = item.InnerText;
                                         break;
                                     case "NacBR":
-                                        member.Nationality = (string)item.InnerText;
+                                        member.Nationality = item.InnerText;
                                         break;
                                     case "País":
-                                        member.Country = (string)item.InnerText;
+                                        member.Country = item.InnerText;
                                         break;
                                     case "Passaporte":
-                                        member.Passport = (string)item.InnerText;
+                                        member.Passport = item.InnerText;
                                         break;
                                     default:
                                         // An unknown element aborts the load with XmlException,
