@@ -7,21 +7,21 @@ namespace Light
     /// </summary>
     class BaseProjectController
     {
-        public static void SaveBaseProject(BaseAspects newBaseProject, Team newTeam, Resources newResources, string directory, string propCODE)
+        public static void SaveBaseProject(BaseAspects newBaseProject, Team newTeam, Resources newResources, string FileName, string propCODE)
         {
             // The file must be created first because it is loaded from disk on the next line; the
             // sections are then built in memory and written back to the same path in one final
             // call.
-            BaseProjectDAO.CreateXmlProject(directory, propCODE);
+            BaseProjectDAO.CreateXmlProject(FileName, propCODE);
 
             XmlDocument document = new XmlDocument();
-            document.Load(directory);
+            document.Load(FileName);
 
             XmlNode roothBaseAspects = BaseAspectsDAO.InsertsBaseAspects(document, newBaseProject);
             XmlNode rootTeam = TeamDAO.InsertsTeam(document, newTeam);
             XmlNode rootResource = ResourceDAO.InsertsResource(document, newResources);
 
-            BaseProjectDAO.CreateBaseProject(document, roothBaseAspects, rootTeam, rootResource, directory);
+            BaseProjectDAO.CreateBaseProject(document, roothBaseAspects, rootTeam, rootResource, FileName);
         }
     }
 }

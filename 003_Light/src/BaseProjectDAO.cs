@@ -37,19 +37,19 @@ namespace Light
             doc.Save(FileName);
         }
         /// <summary>
-        /// Appends the three section nodes under the root in this order and saves to directory, a
+        /// Appends the three section nodes under the root in this order and saves to FileName, a
         /// full file path. The nodes must have been created by XmlPB, and a missing root makes
         /// SelectSingleNode return null and the append throw.
         /// </summary>
         public static void CreateBaseProject(XmlDocument XmlPB,
                                 XmlNode baseAspectsNode,
                                     XmlNode TeamNode,
-                                        XmlNode ResourceNode, string directory)
+                                        XmlNode ResourceNode, string FileName)
         {
             XmlPB.SelectSingleNode(XmlDefault.XmlRoot).AppendChild(baseAspectsNode);
             XmlPB.SelectSingleNode(XmlDefault.XmlRoot).AppendChild(TeamNode);
             XmlPB.SelectSingleNode(XmlDefault.XmlRoot).AppendChild(ResourceNode);
-            XmlPB.Save(directory);
+            XmlPB.Save(FileName);
         }
     }
 }

@@ -41,23 +41,23 @@ namespace ProrrogaPeD.Control
             newXmlDoc.Save(FileName);
         }
         //Params: projeto a ser salvo; diretorio do erquivo
-        public static void SaveBaseProject(List<DuracaoProjeto> DuracaoProjetoList, string directory, string PropCode)
+        public static void SaveBaseProject(List<DuracaoProjeto> DuracaoProjetoList, string FileName, string PropCode)
         {
             // Writes a skeleton file, then reloads it from disk and appends to it, so the path
             // must be writable twice.
-            PD_CreateXmlProject(directory, PropCode);
+            PD_CreateXmlProject(FileName, PropCode);
 
             XmlDocument loadDoc = new XmlDocument();
             // With no resolver, loading never fetches external entities or DTDs.
             loadDoc.XmlResolver = null;
-            loadDoc.Load(directory);
+            loadDoc.Load(FileName);
 
             XmlNode eDuracao = DuracaoProjetoDAO.DuracaoProjetoSave(loadDoc, DuracaoProjetoList);
 
             // SelectSingleNode("PED") finds the root that PD_CreateXmlProject has just written.
             loadDoc.SelectSingleNode("PED").AppendChild(eDuracao);
 
-            loadDoc.Save(directory);
+            loadDoc.Save(FileName);
         }
 
        

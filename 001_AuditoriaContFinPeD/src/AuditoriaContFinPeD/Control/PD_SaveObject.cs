@@ -35,16 +35,16 @@ namespace AuditoriaContFinPeD.Control
             newXmlDoc.Save(FileName);
         }
         /// <summary>
-        /// Here directory is used as the file path. The file is created first, then loaded again so
-        /// the resource node can be appended under PED.
+        /// The file is created first, then loaded again so the resource node can be appended under
+        /// PED.
         /// </summary>
-        public static void SaveBaseProject(PD_Resources PD_ResourcesObject, String directory, String PropCode)
+        public static void SaveBaseProject(PD_Resources PD_ResourcesObject, String FileName, String PropCode)
         {
-            PD_CreateXmlProject(directory, PropCode);
+            PD_CreateXmlProject(FileName, PropCode);
 
 
             XmlDocument projeto = new XmlDocument();
-            projeto.Load(directory);
+            projeto.Load(FileName);
 
             //COMECA A GRAVACAO DOS RECURSOS NO ARQUIVO XML!
             //Recurso Geral
@@ -52,7 +52,7 @@ namespace AuditoriaContFinPeD.Control
             // The node must belong to projeto, since XmlDocument refuses to append nodes created
             // by another document.
             projeto.SelectSingleNode("PED").AppendChild(nodeRecurso);
-            projeto.Save(directory);
+            projeto.Save(FileName);
         }
 
     }

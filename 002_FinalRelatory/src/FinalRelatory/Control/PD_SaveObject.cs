@@ -10,7 +10,7 @@ namespace FinalRelatory.Control
     /// </summary>
     class PD_SaveObject
     {
-        public static void SaveBaseProject(PED_FinalRelatory PED_FinalRelatoryObject, String directory)
+        public static void SaveBaseProject(PED_FinalRelatory PED_FinalRelatoryObject, String FileName)
         {
             XmlDocument projeto = new XmlDocument();
             projeto.AppendChild(projeto.CreateXmlDeclaration("1.0", "ISO8859-1", null));
@@ -26,7 +26,7 @@ namespace FinalRelatory.Control
             root.AppendChild(PD_TeamDAO.PD_TeamExec_Record(projeto, PED_FinalRelatoryObject.Team));
             root.AppendChild(PD_ResourcesDAO.PD_Recursos_Record(projeto, PED_FinalRelatoryObject.Resources));
             root.AppendChild(PD_ResultsDAO.PD_ResultadosRecord(projeto, PED_FinalRelatoryObject.Results));
-            projeto.Save(directory);
+            projeto.Save(FileName);
         }
     }
 }
