@@ -300,7 +300,7 @@ namespace Light
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void entityTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void entityFunctionComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The function ComboBox decides this step. "Empresa" requires a type to be chosen
             // before Add is enabled, while any other function enables Add right away without a
@@ -639,7 +639,7 @@ namespace Light
                 this.execCNPJ2textBox.Clear();
             }
         }
-        private void entityTypeComboBox_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void entityTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Choosing a company type is the step that finally allows the entity to be added.
             addEntitybutton.Enabled = true;
@@ -854,7 +854,7 @@ namespace Light
             {
             }
         }
-        private void resourceExecDataGridView_SelectionChanged(object sender, EventArgs e)
+        private void resourceEntsDataGridView_SelectionChanged(object sender, EventArgs e)
         {
             try
             {
@@ -864,7 +864,7 @@ namespace Light
             {
             }
         }
-        private void resourceParticipantDataGridView_SelectionChanged(object sender, EventArgs e)
+        private void resourceEnts2DataGridView_SelectionChanged(object sender, EventArgs e)
         {
             try
             {

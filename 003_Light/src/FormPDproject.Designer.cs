@@ -246,7 +246,7 @@ namespace Light
 
         #region Generic
 
-        private void FormPrincipal_Load(object sender, EventArgs e)
+        private void FormPDproject_Load(object sender, EventArgs e)
         {
             try
             {
@@ -287,7 +287,7 @@ namespace Light
             formSave.Show();
         }
 
-        private void exitToolStripButton_Click_1(object sender, EventArgs e)
+        private void exitToolStripButton_Click(object sender, EventArgs e)
         {
             if (ModifyFLAG == true)
             {

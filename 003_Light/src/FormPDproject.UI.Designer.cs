@@ -225,13 +225,13 @@ namespace Light
             this.Text = "Projeto de P&D";
 
             // Events, wired once every value above is set
-            this.Load += new System.EventHandler(this.FormPrincipal_Load);
+            this.Load += new System.EventHandler(this.FormPDproject_Load);
             this.FormClosing += new FormClosingEventHandler(this.FormPDproject_FormClosing);
             this.cadastroDeEntidadesToolStripMenuItem.Click += new System.EventHandler(this.cadastroDeEntidadesToolStripMenuItem_Click);
             this.newProjectToolStripButton.Click += new System.EventHandler(this.newProjectToolStripButton_Click);
             this.openProjectToolStripButton.Click += new System.EventHandler(this.openProjectToolStripButton_Click);
             this.saveToolStripButton.Click += new System.EventHandler(this.saveToolStripButton_Click);
-            this.exitToolStripButton.Click += new System.EventHandler(this.exitToolStripButton_Click_1);
+            this.exitToolStripButton.Click += new System.EventHandler(this.exitToolStripButton_Click);
             this.baseAspectsButton.Click += new System.EventHandler(this.baseAspectsButton_Click);
             this.entityButton.Click += new System.EventHandler(this.entityButton_Click);
             this.teamButton.Click += new System.EventHandler(this.teamButton_Click);
@@ -259,8 +259,8 @@ namespace Light
             this.economicViabRichTextBox.TextChanged += new System.EventHandler(this.economicViabRichTextBox_TextChanged);
             this.corelatedSearchRichTextBox.TextChanged += new System.EventHandler(this.corelatedSearchRichTextBox_TextChanged);
 
-            this.entityFunctionComboBox.SelectedIndexChanged += new System.EventHandler(this.entityTypeComboBox_SelectedIndexChanged);
-            this.entityTypeComboBox.SelectedIndexChanged += new System.EventHandler(this.entityTypeComboBox_SelectedIndexChanged_1);
+            this.entityFunctionComboBox.SelectedIndexChanged += new System.EventHandler(this.entityFunctionComboBox_SelectedIndexChanged);
+            this.entityTypeComboBox.SelectedIndexChanged += new System.EventHandler(this.entityTypeComboBox_SelectedIndexChanged);
             this.addEntitybutton.Click += new System.EventHandler(this.addEntitybutton_Click);
             this.removeEntityButton.Click += new System.EventHandler(this.removeEntityButton_Click);
             this.entityComboBox.SelectedIndexChanged += new System.EventHandler(this.entityComboBox_SelectedIndexChanged);

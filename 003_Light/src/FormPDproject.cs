@@ -86,10 +86,8 @@ namespace Light
             // raised while the grids first bind still finds initialized lists.
             this.participantMemberDataGridView.SelectionChanged += new System.EventHandler(this.participantMemberDataGridView_SelectionChanged);
             this.resourceEntityDataGridView.SelectionChanged += new System.EventHandler(this.resourceEntityDataGridView_SelectionChanged);
-            // resourceEntsDataGridView is wired to the exec handler and resourceEnts2DataGridView
-            // to the participant handler; the grid names do not match the handler names.
-            this.resourceEntsDataGridView.SelectionChanged += new System.EventHandler(this.resourceExecDataGridView_SelectionChanged);
-            this.resourceEnts2DataGridView.SelectionChanged += new System.EventHandler(this.resourceParticipantDataGridView_SelectionChanged);
+            this.resourceEntsDataGridView.SelectionChanged += new System.EventHandler(this.resourceEntsDataGridView_SelectionChanged);
+            this.resourceEnts2DataGridView.SelectionChanged += new System.EventHandler(this.resourceEnts2DataGridView_SelectionChanged);
         }
         #endregion
 
