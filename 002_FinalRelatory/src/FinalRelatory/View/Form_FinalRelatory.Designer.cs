@@ -849,7 +849,7 @@ namespace FinalRelatory.View {
             this.FuncaoEntidade.Name = "FuncaoEntidade";
             this.FuncaoEntidade.Size = new System.Drawing.Size(148, 24);
             this.FuncaoEntidade.TabIndex = 35;
-            this.FuncaoEntidade.SelectedIndexChanged += new System.EventHandler(this.FuncaoEmpresa_SelectedIndexChanged);
+            this.FuncaoEntidade.SelectedIndexChanged += new System.EventHandler(this.FuncaoEntidade_SelectedIndexChanged);
             // 
             // entityTypeLabel
             // 
@@ -897,7 +897,7 @@ namespace FinalRelatory.View {
             this.TipoEntidade.Name = "TipoEntidade";
             this.TipoEntidade.Size = new System.Drawing.Size(148, 24);
             this.TipoEntidade.TabIndex = 31;
-            this.TipoEntidade.SelectedIndexChanged += new System.EventHandler(this.TipoEmpresa_SelectedIndexChanged);
+            this.TipoEntidade.SelectedIndexChanged += new System.EventHandler(this.TipoEntidade_SelectedIndexChanged);
             // 
             // newEntityLabel
             // 

@@ -450,16 +450,16 @@ namespace FinalRelatory.View
             Entidade.Text = Cell(Entidades, 0);
         }
 
-        private void FuncaoEmpresa_SelectedIndexChanged(object sender, EventArgs e)
+        private void FuncaoEntidade_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Only a company has a type (Proponente or Cooperada).
             TipoEntidade.Enabled = FuncaoEntidade.Text == "Empresa";
             if (!TipoEntidade.Enabled)
                 TipoEntidade.SelectedIndex = -1;
-            TipoEmpresa_SelectedIndexChanged(sender, e);
+            TipoEntidade_SelectedIndexChanged(sender, e);
         }
 
-        private void TipoEmpresa_SelectedIndexChanged(object sender, EventArgs e)
+        private void TipoEntidade_SelectedIndexChanged(object sender, EventArgs e)
         {
             AdicionarEntidade.Enabled = FuncaoEntidade.Text == "Executora" || TipoEntidade.SelectedIndex != -1;
         }
