@@ -384,7 +384,6 @@ namespace Light
         {
           Member.ParticipantName = TextBoxName.Text;
         }
-        var foo = new System.ComponentModel.DateTimeConverter();
         // Only validates the date; a text that does not match the format throws FormatException,
         // which is shown as the format message below.
         DateTime.ParseExact(MTextBoxBirthdate.Text, Data.DateTimeParseExactString, null);
@@ -423,25 +422,25 @@ namespace Light
           DialogResult = DialogResult.OK;
         }
       }
-      catch (ArgumentNullException foo)
+      catch (ArgumentNullException ex)
       {
-        MessageBox.Show(foo.Message);
+        MessageBox.Show(ex.Message);
       }
       catch (FormatException)
       {
         MessageBox.Show(Data.ModMemberRegFormatExceptString);
       }
-      catch (IdenticalCPFException foo)
+      catch (IdenticalCPFException ex)
       {
-        MessageBox.Show(foo.Message);
+        MessageBox.Show(ex.Message);
       }
-      catch (IdenticalPassportException foo)
+      catch (IdenticalPassportException ex)
       {
-        MessageBox.Show(foo.Message);
+        MessageBox.Show(ex.Message);
       }
-      catch (Exception foo)
+      catch (Exception ex)
       {
-        MessageBox.Show(foo.Message);
+        MessageBox.Show(ex.Message);
       }
     }
 

@@ -333,7 +333,6 @@ namespace Registration.View
                 {
                     Member.ParticipantName = TextBoxName.Text;
                 }
-                TypeConverter converter = new DateTimeConverter();
                 // Only validates the date; a mismatch throws FormatException, which shows the
                 // format message.
                 DateTime.ParseExact(MTextBoxBirthdate.Text, Data.DateTimeParseExactString, null);
