@@ -72,8 +72,8 @@ namespace ProjectInterest
         /// </summary>
         private void AfterLoad()
         {
-            // This fires entityCodeMaskedTextBox_TextChanged and sets FlagChanged; line 98 clears
-            // it once loading has finished.
+            // This fires entityCodeMaskedTextBox_TextChanged and sets FlagChanged; the last line
+            // of this method clears it once loading has finished.
             entityCodeMaskedTextBox.Text = projectDatas.EntityCode;
             // Setting RowCount creates exactly one empty row per loaded item, so the rows can be
             // filled by index in the same order as the list.

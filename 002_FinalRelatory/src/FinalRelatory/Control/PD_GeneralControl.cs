@@ -17,7 +17,7 @@ namespace FinalRelatory.Control
             return strSplit1[0];
         }
 
-        //2.1.3.0 009 - Validating the maximum characters field limit
+        //Validating the maximum characters field limit
         public static void PD_General_CheckLength(int range, Label counter, RichTextBox field)
         {
             //Verifying control with most than 'range' characters
@@ -57,7 +57,7 @@ namespace FinalRelatory.Control
             counter.Text = field.Text.Length.ToString();
         }
 
-        //2.1.3.0 012 - Thats a function to validate the textBox sended as a parametre, 
+        //Thats a function to validate the textBox sended as a parametre, 
         //             when keyPress event was triggered, it will verify if the character 
         //             pressed is a integer number or backspace and then if the textBox 
         //             contains a ','.
