@@ -110,10 +110,10 @@ namespace AuditoriaContFinPeD.Control
                 {
                     //objeto auxiliar para receber a row do grid
                     PD_Executor itemExec = new PD_Executor(
-                        dGrid.Rows[i].Cells[4].Value.ToString(),  //razão social
-                        dGrid.Rows[i].Cells[0].Value.ToString(),//código
+                        dGrid.Rows[i].Cells[4].Value.ToString(),  //CNPJ
+                        dGrid.Rows[i].Cells[0].Value.ToString(),//razão social
                         dGrid.Rows[i].Cells[10].Value.ToString(), //UF
-                        dGrid.Rows[i].Cells[2].Value.ToString()  //CNPJ
+                        dGrid.Rows[i].Cells[2].Value.ToString()  //código
                         );
 
                     ListaExecutora.Add(itemExec);
@@ -137,7 +137,7 @@ namespace AuditoriaContFinPeD.Control
             for (int i = 0; i < ListaExecutora.Count; i++)
             {
                 // The grid column order is name, code, CNPJ, UF. The PD_Executor constructor takes
-                // name, code, UF, CNPJ.
+                // CNPJ, name, UF, code.
                 int index = execGrid.Rows.Add();
                 execGrid.Rows[index].Cells[0].Value = ListaExecutora[i].RazaoSocialExec;
                 execGrid.Rows[index].Cells[1].Value = ListaExecutora[i].CodExec;

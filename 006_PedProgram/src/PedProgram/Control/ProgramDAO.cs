@@ -135,7 +135,7 @@ namespace PedProgram.Control
             XmlNode empresas = InsertsEntities(XmlPB, ProjectDatas.PedProgamModel.Entities);
             PG.AppendChild(empresas);
 
-            // The display form is "mm/aaaa", seven characters; OffAMSlash drops the slash so that
+            // The display form is "aaaa/mm", seven characters; OffAMSlash drops the slash so that
             // the file stores six digits.
             XmlNode iniVig = InsertsNode(XmlPB, "InicioVigencia", PedProgram.Control.Main.DateTimeControl.OffAMSlash(ProjectDatas.PedProgamModel.IniVig));
             PG.AppendChild(iniVig);

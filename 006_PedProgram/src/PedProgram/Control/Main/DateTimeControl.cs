@@ -49,14 +49,13 @@ namespace PedProgram.Control.Main
             return value;
         }
 
-        //Retira a '/' da data passada na forma "mm/aaaa"
+        //Retira a '/' da data passada na forma "aaaa/mm"
         public static string OffAMSlash(string data)
         {
             data = VerifySpaceMask(data, 7);
             Char[] ano = data.ToCharArray();
             // Takes characters 0–3 and 5–6 and skips index 4, so the slash is expected at position
-            // 4. For example, "2024/03" becomes "202403", even though the comment above gives the
-            // form "mm/aaaa".
+            // 4. For example, "2024/03" becomes "202403".
             data = (ano[0].ToString() + ano[1].ToString() + ano[2].ToString() + ano[3].ToString() + ano[5].ToString() + ano[6].ToString());
 
             return data;
@@ -86,7 +85,7 @@ namespace PedProgram.Control.Main
             return data;
         }
 
-        //Coloca a '/' na data passada na forma "aaaammdd"
+        //Coloca a '/' na data passada na forma "ddmmaaaa"
         public static string OnDMASlash(string data)
         {
             data = VerifySpaceMask(data, 8);
