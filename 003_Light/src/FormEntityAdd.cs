@@ -238,7 +238,7 @@ namespace Light
                 entity.ParticipantName = TextBoxName.Text;
 
                 // The CNPJ mask has 14 digit slots, so anything shorter is an incomplete entry.
-                if (MTextBoxCNPJ.Text.Length < 14)
+                if (MTextBoxCNPJ.Text.Length < NumericConstants.EntityCNPJLimit)
                 {
                     throw new CNPJLessThanMinimumChars(Data.EntityCNPJExceptionString);
                 }
@@ -247,7 +247,7 @@ namespace Light
 
                 // The type "Outro (O)" has no code, and its field is cleared and disabled. Only
                 // the other types need all 4 code digits.
-                if (MTextBoxCode.Text.Length < 4 && ComboBoxType.Text != "Outro (O)")
+                if (MTextBoxCode.Text.Length < NumericConstants.EntityCodeLimit && ComboBoxType.Text != "Outro (O)")
                 {
                     throw new EntityCodeException(Data.EntityCodeExceptionString);
                 }
@@ -280,7 +280,7 @@ namespace Light
 
                 // The zip code is optional. Empty passes, but once started it must fill all 8 mask
                 // digits.
-                if (MTextBoxZipCode.Text.Length > 0 && MTextBoxZipCode.Text.Length < 8)
+                if (MTextBoxZipCode.Text.Length > 0 && MTextBoxZipCode.Text.Length < NumericConstants.ZipCodeLimit)
                 {
                     throw new ZipCodeLimitException(Data.ZipCodeLimitExceptionString);
                 }
@@ -295,14 +295,14 @@ namespace Light
                 // The phone mask "(00)00000000" holds 12 characters when full: two parentheses
                 // plus ten digits. Lengths from 5 to 11 mean a partly typed number and are
                 // rejected.
-                if (MTextBoxPhone.Text.Length > 4 && MTextBoxPhone.Text.Length < 12)
+                if (MTextBoxPhone.Text.Length > NumericConstants.PhoneLowerLimit && MTextBoxPhone.Text.Length < NumericConstants.PhoneUpperLimit)
                 {
                     throw new PhoneLimitException(Data.PhoneLimitExceptionString);
                 }
 
                 // A length of exactly 4 is treated as an untouched phone field and stored as an
                 // empty string rather than as mask residue.
-                if (MTextBoxPhone.Text.Length == 4)
+                if (MTextBoxPhone.Text.Length == NumericConstants.PhoneLowerLimit)
                 {
                     entity.PhoneNumber = string.Empty;
                 }
@@ -315,12 +315,12 @@ namespace Light
 
                 // The fax uses the same 12-character mask and the same rules as the phone: 5 to 11
                 // characters are rejected and exactly 4 is stored as empty.
-                if (MTextBoxFax.Text.Length > 4 && MTextBoxFax.Text.Length < 12)
+                if (MTextBoxFax.Text.Length > NumericConstants.PhoneLowerLimit && MTextBoxFax.Text.Length < NumericConstants.PhoneUpperLimit)
                 {
                     throw new FaxLimitException(Data.FaxLimitExceptionString);
                 }
 
-                if (MTextBoxFax.Text.Length == 4)
+                if (MTextBoxFax.Text.Length == NumericConstants.PhoneLowerLimit)
                 {
                     entity.Fax = string.Empty;
                 }

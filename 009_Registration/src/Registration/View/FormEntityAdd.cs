@@ -207,13 +207,13 @@ namespace Registration.View
                 }
                 this.entity.ParticipantName = TextBoxName.Text;
 
-                if (this.MTextBoxCNPJ.Text.Length < 14)
+                if (this.MTextBoxCNPJ.Text.Length < NumericConstants.EntityCNPJLimit)
                 {
                     throw new CNPJLessThanMinimumChars(Properties.Register.Data.EntityCNPJExceptionString);
                 }
                 this.entity.Cnpj = MTextBoxCNPJ.Text;
 
-                if ((this.ComboBoxType.Text != Properties.Register.Data.EntityTypeOString) && (this.MTextBoxCode.Text.Length < 4))
+                if ((this.ComboBoxType.Text != Properties.Register.Data.EntityTypeOString) && (this.MTextBoxCode.Text.Length < NumericConstants.EntityCodeLimit))
                 {
                     throw new EntityCodeException(Properties.Register.Data.EntityCodeExceptionString);
                 }
@@ -237,7 +237,7 @@ namespace Registration.View
                 this.entity.Acronym = TextBoxAcronym.Text;
                 this.entity.StreetAddress = TextBoxStreet.Text;
                 this.entity.District = TextBoxDistrict.Text;
-                if (this.MTextBoxZipCode.Text.Length > 0 && this.MTextBoxZipCode.Text.Length < 8)
+                if (this.MTextBoxZipCode.Text.Length > 0 && this.MTextBoxZipCode.Text.Length < NumericConstants.ZipCodeLimit)
                 {
                     throw new ZipCodeLimitException(Properties.Register.Data.ZipCodeLimitExceptionString);
                 }
@@ -246,13 +246,13 @@ namespace Registration.View
                 this.entity.State = ComboBoxState.SelectedItem.ToString();
                 this.entity.City = TextBoxCity.Text;
 
-                if (this.MTextBoxPhone.Text.Length > 4 && this.MTextBoxPhone.Text.Length < 12)
+                if (this.MTextBoxPhone.Text.Length > NumericConstants.PhoneLowerLimit && this.MTextBoxPhone.Text.Length < NumericConstants.PhoneUpperLimit)
                 {
                     throw new PhoneLimitException(Properties.Register.Data.PhoneLimitExceptionString);
                 }
                 else
                 {
-                    if (this.MTextBoxPhone.Text.Length == 4)
+                    if (this.MTextBoxPhone.Text.Length == NumericConstants.PhoneLowerLimit)
                     {
                         this.entity.PhoneNumber = string.Empty;
                     }
@@ -263,13 +263,13 @@ namespace Registration.View
 
                 }
                 this.entity.ExtensionNumber = this.TextBoxExtNumber.Text;
-                if (this.MTextBoxFax.Text.Length > 4 && this.MTextBoxFax.Text.Length < 12)
+                if (this.MTextBoxFax.Text.Length > NumericConstants.PhoneLowerLimit && this.MTextBoxFax.Text.Length < NumericConstants.PhoneUpperLimit)
                 {
                     throw new FaxLimitException(Properties.Register.Data.FaxLimitExceptionString);
                 }
                 else
                 {
-                    if (this.MTextBoxFax.Text.Length == 4)
+                    if (this.MTextBoxFax.Text.Length == NumericConstants.PhoneLowerLimit)
                     {
                         this.entity.Fax = string.Empty;
                     }
