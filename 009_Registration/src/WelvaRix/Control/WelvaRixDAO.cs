@@ -122,10 +122,10 @@ namespace WelvaRix.Control
             XmlNode xmlTotalCust = InsertsNode(xmldoc, "CustoTotal", ProjectDatas.WelvaRix.TotalCost);
             rootNode.AppendChild(xmlTotalCust);
 
-            // The loop index runs over entities, one RecursoEmpresa per entity, despite its name.
-            for (int year = 0; year < ProjectDatas.WelvaRix.Entities.Count(); year++)
+            // One RecursoEmpresa per entity.
+            for (int entityIndex = 0; entityIndex < ProjectDatas.WelvaRix.Entities.Count(); entityIndex++)
             {
-                XmlNode xmlValuesEntities = InsertsEntities(xmldoc, ProjectDatas.WelvaRix.Entities, year);
+                XmlNode xmlValuesEntities = InsertsEntities(xmldoc, ProjectDatas.WelvaRix.Entities, entityIndex);
                 rootNode.AppendChild(xmlValuesEntities);
             }
 
