@@ -159,14 +159,13 @@ namespace Light
             newBaseAspects.InitialAvaliation = Light.Properties.BaseAspects.BaAvali.BaAvaliNo;
         }
         /// <summary>
-        /// Only one panel is shown at a time. equipmentsTextBox3 is the resources panel, and the
-        /// button of the visible panel is disabled.
+        /// Only one panel is shown at a time, and the button of the visible panel is disabled.
         /// </summary>
         private void baseAspectsButton_Click(object sender, EventArgs e)
         {
             this.teamTab.Hide();
             this.entityTab.Hide();
-            this.equipmentsTextBox3.Hide();
+            this.resourcesTab.Hide();
             this.baseAspectsTab.Show();
 
             this.baseAspectsButton.Enabled = false;
@@ -322,7 +321,7 @@ namespace Light
         {
             this.baseAspectsTab.Hide();
             this.teamTab.Hide();
-            this.equipmentsTextBox3.Hide();
+            this.resourcesTab.Hide();
             this.entityTab.Show();
 
             this.baseAspectsButton.Enabled = true;
@@ -659,7 +658,7 @@ namespace Light
         {
             this.baseAspectsTab.Hide();
             this.entityTab.Hide();
-            this.equipmentsTextBox3.Hide();
+            this.resourcesTab.Hide();
             this.teamTab.Show();
 
             this.baseAspectsButton.Enabled = true;
@@ -879,7 +878,7 @@ namespace Light
             this.baseAspectsTab.Hide();
             this.teamTab.Hide();
             this.entityTab.Hide();
-            this.equipmentsTextBox3.Show();
+            this.resourcesTab.Show();
 
             this.baseAspectsButton.Enabled = true;
             this.entityButton.Enabled = true;

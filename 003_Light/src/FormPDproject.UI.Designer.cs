@@ -7,7 +7,7 @@ namespace Light
 {
     /// <summary>
     /// Designer part of FormPDproject: its fields, controls and event wiring. Four panels share one
-    /// place (base aspects, entities, team and resources, the last named equipmentsTextBox3); the
+    /// place (base aspects, entities, team and resources); the
     /// buttons on the left show one at a time.
     /// </summary>
     partial class FormPDproject
@@ -59,10 +59,10 @@ namespace Light
             this.baseAspectsTab = Page();
             this.entityTab = Page();
             this.teamTab = Page();
-            this.equipmentsTextBox3 = Page();
+            this.resourcesTab = Page();
             this.entityTab.Visible = false;
             this.teamTab.Visible = false;
-            this.equipmentsTextBox3.Visible = false;
+            this.resourcesTab.Visible = false;
 
             #region Base aspects
             Panel p = this.baseAspectsTab;
@@ -156,7 +156,7 @@ namespace Light
             #endregion
 
             #region Resources
-            GroupBox g = Put(this.equipmentsTextBox3, new GroupBox(), "Recursos da empresa", 5, 5, 985, 320);
+            GroupBox g = Put(this.resourcesTab, new GroupBox(), "Recursos da empresa", 5, 5, 985, 320);
             this.resourceEntityDataGridView = Grid(g, 10, 20, 470, 130, "Nome", "Código", "CNPJ", "UF", "Função", "Tipo");
             Put(g, new Label(), "Empresa", 490, 23, 70, 20);
             this.resourceEntityTextBox = Put(g, new TextBox(), "", 565, 20, 400, 20);
@@ -172,7 +172,7 @@ namespace Light
             this.removeResourceEntityButton.Enabled = false;
             this.resourcesDataGridView = Grid(g, 10, 160, 960, 150, "Entidade", "CNPJ", "RH", "ST", "VD", "MC", "MP", "OU");
 
-            g = Put(this.equipmentsTextBox3, new GroupBox(), "Recursos da executora para a empresa", 5, 330, 985, 330);
+            g = Put(this.resourcesTab, new GroupBox(), "Recursos da executora para a empresa", 5, 330, 985, 330);
             this.resourceEntsDataGridView = Grid(g, 10, 20, 470, 130, "Nome", "Código", "CNPJ", "UF", "Função", "Tipo");
             Put(g, new Label(), "Empresa", 490, 23, 70, 20);
             this.resourceEntTextBox = Put(g, new TextBox(), "", 565, 20, 400, 20);
@@ -193,7 +193,7 @@ namespace Light
             this.removeResourceExecButton.Enabled = false;
             this.execDataGridView = Grid(g, 10, 160, 960, 160, "Empresa", "CNPJ empresa", "Executora", "CNPJ executora", "RH", "ST", "VD", "MC", "MP", "OU");
 
-            g = Put(this.equipmentsTextBox3, new GroupBox(), "Recursos da executora para a parceira", 5, 665, 985, 330);
+            g = Put(this.resourcesTab, new GroupBox(), "Recursos da executora para a parceira", 5, 665, 985, 330);
             this.resourceEnts2DataGridView = Grid(g, 10, 20, 470, 130, "Nome", "Código", "CNPJ", "UF", "Função", "Tipo");
             Put(g, new Label(), "Parceira", 490, 23, 70, 20);
             this.resourceEnt2TextBox = Put(g, new TextBox(), "", 565, 20, 400, 20);
@@ -381,7 +381,7 @@ namespace Light
         private ToolStrip toolStrip1;
         private ToolStripButton newProjectToolStripButton, openProjectToolStripButton, saveToolStripButton, exitToolStripButton;
         private Button baseAspectsButton, entityButton, teamButton, resourcesButton;
-        private Panel baseAspectsTab, entityTab, teamTab, equipmentsTextBox3;
+        private Panel baseAspectsTab, entityTab, teamTab, resourcesTab;
 
         private TextBox titleTextBox, themeSugestionTextBox, subthemeSugestionTextBox;
         private Label titleCounter, themeCounter, subthemeCounter;
