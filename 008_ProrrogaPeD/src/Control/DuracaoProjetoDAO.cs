@@ -17,16 +17,16 @@ namespace ProrrogaPeD.Control
 
             for (int i = 0; i < DuracaoProjetoList.Count; i++)
             {
-                XmlNode xmlNode1 = Xml.CreateElement("Projeto");
-                XmlNode xmlNode2 = Xml.CreateElement("CodProjeto");
-                XmlNode xmlNode3 = Xml.CreateElement("Duracao");
+                XmlNode projetoNode = Xml.CreateElement("Projeto");
+                XmlNode codProjetoNode = Xml.CreateElement("CodProjeto");
+                XmlNode duracaoNode = Xml.CreateElement("Duracao");
 
-                xmlNode2.InnerText = DuracaoProjetoList[i].CodProjeto;
-                xmlNode3.InnerText = DuracaoProjetoList[i].Duracao;
+                codProjetoNode.InnerText = DuracaoProjetoList[i].CodProjeto;
+                duracaoNode.InnerText = DuracaoProjetoList[i].Duracao;
 
-                xmlNode1.AppendChild(xmlNode2);
-                xmlNode1.AppendChild(xmlNode3);
-                xmlNode.AppendChild(xmlNode1);
+                projetoNode.AppendChild(codProjetoNode);
+                projetoNode.AppendChild(duracaoNode);
+                xmlNode.AppendChild(projetoNode);
 
             }
 

@@ -29,17 +29,17 @@ namespace AuditoriaContFinPeD.Control
 
             // The file lives in an XML folder next to the executable. ReadXml throws if the file
             // is missing or is not valid XML.
-            string exePath = myExePath + @"\XML\" + "Entity.xml";
+            string entityXmlPath = myExePath + @"\XML\" + "Entity.xml";
             // This first read creates the tables when the data set is still empty, so the table
             // count below can be checked.
-            EntidadesDataSet.ReadXml(exePath);
+            EntidadesDataSet.ReadXml(entityXmlPath);
 
             if (EntidadesDataSet.Tables.Count != 0)
             {
                 // ReadXml adds the file's rows to whatever the table already holds, so the table
                 // is cleared first to avoid duplicate rows on each refresh.
                 EntidadesDataSet.Tables[0].Clear();
-                EntidadesDataSet.ReadXml(exePath);
+                EntidadesDataSet.ReadXml(entityXmlPath);
                 Entidades.DataSource = EntidadesDataSet.Tables[0].DefaultView;
 
                 // Only columns 0, 2, 4 and 10 stay visible, the same indexes
