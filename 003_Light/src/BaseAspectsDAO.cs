@@ -150,9 +150,9 @@ namespace Light
                                                                     break;
                                         // Each subtheme child is read by position: child 0 is the
                                         // code and, for the listed codes, child 1 is the
-                                        // suggestion. A subtheme with no children throws here, and
-                                        // a listed code without a second child throws on the next
-                                        // read.
+                                        // suggestion. A subtheme with no children throws here; a
+                                        // listed code without a second child, as the writer leaves
+                                        // an empty suggestion, gets an empty one.
                                         case PDK.PedBaSubTheme    : foreach (XmlNode NodeNeto in NodeFilho.ChildNodes)
                                                                     {
                                                                         string aux = NodeNeto.ChildNodes[0].InnerText;
@@ -163,7 +163,7 @@ namespace Light
                                                                         if (aux == "EE0X" || aux == "FA0X" || aux == "GB0X" || aux == "GT0X" || aux == "MA0X" || aux == "MF0X" ||
                                                                             aux == "OP0X" || aux == "SC0X" || aux == "PL0X" || aux == "QC0X" || aux == "SE0X" || aux == "OU0X")
                                                                         {
-                                                                            auxsub = new Subtheme(aux, NodeNeto.ChildNodes[1].InnerText);
+                                                                            auxsub = new Subtheme(aux, NodeNeto.ChildNodes.Count > 1 ? NodeNeto.ChildNodes[1].InnerText : "");
                                                                             baseaspects.SubThemes.Add(auxsub);
                                                                         }
                                                                         else

@@ -270,6 +270,12 @@ namespace PeD.Tests.Light
             Assert.Equal("10,00", Get<DataGridView>(opened, "execDataGridView").Rows[0].Cells[9].Value);
             Assert.Equal(1, Get<DataGridView>(opened, "execDataGridView").Rows.Count);
             Assert.Equal("20,50", Get<DataGridView>(opened, "participantDataGridView").Rows[0].Cells[4].Value);
+
+            // An open subtheme with an empty suggestion is written without it, and opens back.
+            string bare = Path.Combine(folder, "bare.xml");
+            File.WriteAllText(bare, File.ReadAllText(file).Replace("<OutroSubTema>Subtema novo</OutroSubTema>", ""));
+            Ui.Answer(() => Ui.Click(opened, "openProjectToolStripButton"), bare, DialogResult.No);
+            Assert.Equal(" (OU0X)", Get<ListBox>(opened, "SubthemeListBox").Items[0]);
             Assert.True(Ui.Close(opened, DialogResult.No));
         }
 
