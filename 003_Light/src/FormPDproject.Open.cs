@@ -58,6 +58,16 @@ namespace Light {
                     if (fileOption == DialogResult.Cancel) return;
                 }
                 {
+                    XmlDocument myDoc = new System.Xml.XmlDocument();
+                    // With no resolver, XmlDocument does not fetch external DTDs or entities that
+                    // the file refers to. The project file is read only from its own content.
+                    myDoc.XmlResolver = null;
+
+                    // A file that is not well-formed XML is reported, and the form and its flags
+                    // are left as they were.
+                    try { myDoc.Load(load.FileName); }
+                    catch (XmlException ex) { MessageBox.Show(ex.Message); return; }
+
                     // LoadFLAG set to 1 marks that the form is being filled from a file, as
                     // opposed to being edited by the user. It is switched to -1 once every control
                     // has been filled.
@@ -68,16 +78,6 @@ namespace Light {
                     PropFLAG = false;
                     ManegFLAG = false;
                     CoordFLAG = false;
-
-                    XmlDocument myDoc = new System.Xml.XmlDocument();
-                    // With no resolver, XmlDocument does not fetch external DTDs or entities that
-                    // the file refers to. The project file is read only from its own content.
-                    myDoc.XmlResolver = null;
-
-                    // A file that is not well-formed XML makes Load throw XmlException, and
-                    // nothing here catches it. The form is not touched before this point, apart
-                    // from the flags set above.
-                    myDoc.Load(load.FileName);
 
                     // The theme selection is cleared before new data arrives, so the matching
                     // below starts from "no theme". If the file has a code outside the twelve

@@ -238,6 +238,12 @@ namespace PeD.Tests.Light
             Pick(form, "resourceEntityDataGridView", 1);
             Resources(form, "1", "5");
             Ui.Click(form, "addResourceButton");
+            // Abrir on a file that is not XML says so and keeps the project, which still takes no second proponent.
+            string broken = Path.Combine(folder, "broken.xml");
+            File.WriteAllText(broken, "PED");
+            Assert.Equal(2, Ui.Answer(() => Ui.Click(form, "openProjectToolStripButton"), broken, DialogResult.No, DialogResult.OK).Count);
+            Ui.Click(form, "entityButton");
+            Assert.Single(Ui.Answer(() => AddEntity(form, 3, "Empresa", "Proponente"), DialogResult.OK));
             Ui.Click(form, "saveToolStripButton");
             Form save = Application.OpenForms.OfType<FormSave>().Single();
             Get<CheckBox>(save, "aneelCheckBox").Checked = true;
