@@ -163,12 +163,21 @@ namespace AuditoriaContFinPeD
                 // With no resolver, external DTDs and entities referenced by the file are not
                 // fetched while loading.
                 xDoc.XmlResolver = null;
-                // A malformed file throws here, uncaught, leaving the current project unchanged.
-                xDoc.Load(openF.FileName);
+                // A malformed file, or one whose PED element lacks the company code, is reported
+                // and leaves the current project unchanged.
+                try
+                {
+                    xDoc.Load(openF.FileName);
 
-                // The loaded object replaces the current one; the grids and boxes below are all
-                // refreshed from it.
-                PD_ResourcesObject = PD_ResourcesDAO.PD_Recursos_Load(xDoc);
+                    // The loaded object replaces the current one; the grids and boxes below are all
+                    // refreshed from it.
+                    PD_ResourcesObject = PD_ResourcesDAO.PD_Recursos_Load(xDoc);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Arquivo XML inexistente ou corrompido !!");
+                    return;
+                }
 
                 // Atualiza dados
 

@@ -274,6 +274,16 @@ namespace PeD.Tests.AuditoriaContFinPeD
             Assert.Equal("Universidade Gama", Grid(form, "GridRecExecutoraBaixo").Rows.Cast<DataGridViewRow>().Single().Cells[2].Value);
             Assert.Equal("40,00", Grid(form, "GridRecParceiraBaixo").Rows.Cast<DataGridViewRow>().Single().Cells[4].Value);
 
+            // A file that is not XML, or whose PED element has no company code, is refused and the project stays.
+            string other = Path.Combine(folder, "other.xml");
+            foreach (string text in new[] { "PED", "<PED Tipo=\"X\"/>" })
+            {
+                File.WriteAllText(other, text);
+                var shown = Ui.Answer(() => Ui.Click(form, "openProjectToolStripButton"), DialogResult.Yes, other, DialogResult.OK);
+                Assert.Equal("Arquivo XML inexistente ou corrompido !!", shown[1]);
+                Assert.Equal("auditoria.pdf", Ui.Get<TextBox>(form, "ArquivoPDF").Text);
+            }
+
             // The file just opened is saved over.
             Ui.Get<TextBox>(form, "ArquivoPDF").Text = "auditoria2.pdf";
             Assert.Equal(path, Save(form, folder));
