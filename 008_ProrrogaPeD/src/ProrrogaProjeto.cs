@@ -114,8 +114,18 @@ namespace ProrrogaPeD
 
             XmlDocument xDoc = new XmlDocument();
             xDoc.XmlResolver = null;
-            xDoc.Load(openF.FileName);
-            DuracaoProjetoList = DuracaoProjetoDAO.DuracaoProjetoLoad(xDoc);
+            // A malformed file, or one whose PED element lacks the company code, is reported
+            // and leaves the current list unchanged.
+            try
+            {
+                xDoc.Load(openF.FileName);
+                DuracaoProjetoList = DuracaoProjetoDAO.DuracaoProjetoLoad(xDoc);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Arquivo XML inexistente ou corrompido !!");
+                return;
+            }
             AfterLoad(DuracaoProjetoDAO.CodEmpresa_LOAD);
         }
 

@@ -105,6 +105,15 @@ namespace PeD.Tests.ProrrogaPeD
             Assert.Equal(2, Grid(form).Rows.Count);
             Assert.Equal("PD-0001", Grid(form).Rows[0].Cells[0].Value);
             Assert.Equal("12", Grid(form).Rows[0].Cells[1].Value);
+
+            // A file that is not XML, or whose PED element has no company code, is refused and the list stays.
+            string other = Path.Combine(folder, "other.xml");
+            foreach (string text in new[] { "PED", "<PED Tipo=\"X\"/>" })
+            {
+                File.WriteAllText(other, text);
+                Assert.Equal(new[] { "Arquivo XML inexistente ou corrompido !!" }, Ui.Answer(() => Ui.Click(form, "openToolStripButton"), other, DialogResult.OK));
+                Assert.Equal(2, Grid(form).Rows.Count);
+            }
             Assert.True(Ui.Close(form));
         }
 
