@@ -365,7 +365,10 @@ namespace PeD.Tests.RelFinalGestao
             AddEntity(form, 1, "Cooperada");
             string file = SaveAneel(form, folder);
 
-            Click(form, "openProjectToolStripButton", file);
+            // The file's dates are blank, which the date check refuses; its blank activities still replace the typed one.
+            Get<RichTextBox>(form, "FGRichTextBox").Text = "Não salvo";
+            Click(form, "openProjectToolStripButton", DialogResult.No, file);
+            Assert.Equal("", Get<RichTextBox>(form, "FGRichTextBox").Text);
             Entity entity = Project(form).ManagFinalProjModel.Entities.Single();
             Assert.Equal(6, entity.ResourceEntities.CostCatContabils.Length);
             Assert.All(entity.ResourceEntities.CostCatContabils, c => Assert.Empty(c.Itens));

@@ -350,6 +350,31 @@ namespace RelFinalGestao.View
 
             dateEndODSMaskedTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.DateEndODS;
 
+            //Activities, copied before the date check below, which may return early
+            ECRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[0].DescActivities;
+            costECTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[0].CostActivities;
+
+            FGRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[1].DescActivities;
+            costFGTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[1].CostActivities;
+
+            PPRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[2].DescActivities;
+            costPPTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[2].CostActivities;
+
+            RPRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[3].DescActivities;
+            costRPTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[3].CostActivities;
+
+            APRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[4].DescActivities;
+            costAPTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[4].CostActivities;
+
+            BARichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[5].DescActivities;
+            costBATextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[5].CostActivities;
+
+            CARichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[6].DescActivities;
+            costCATextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[6].CostActivities;
+
+            ACRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[7].DescActivities;
+            costACTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[7].CostActivities;
+
             // The confirm button works as a two-state toggle, and its caption is the state. With
             // "ok" the dates are checked and then locked. With "Mudar" they are unlocked. So each
             // call to this method flips that state.
@@ -404,30 +429,6 @@ namespace RelFinalGestao.View
 
                 confDataButton.Text = "ok";
             }
-            //Activities
-            ECRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[0].DescActivities;
-            costECTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[0].CostActivities;
-
-            FGRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[1].DescActivities;
-            costFGTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[1].CostActivities;
-
-            PPRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[2].DescActivities;
-            costPPTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[2].CostActivities;
-
-            RPRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[3].DescActivities;
-            costRPTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[3].CostActivities;
-
-            APRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[4].DescActivities;
-            costAPTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[4].CostActivities;
-
-            BARichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[5].DescActivities;
-            costBATextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[5].CostActivities;
-
-            CARichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[6].DescActivities;
-            costCATextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[6].CostActivities;
-
-            ACRichTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[7].DescActivities;
-            costACTextBox.Text = projectDatas.ManagFinalProjModel.RelFinalBases.Activities[7].CostActivities;
 
         }
 
